@@ -130,7 +130,7 @@ namespace mendelejew
         /// </summary>
         private void CheckBox1_TextChanged(object sender, EventArgs e)
         {
-            if (jakie_tlo == co_w_tle.metale)
+            if (jakie_tlo == co_w_tle.typ_pierwiastka)
             {
                 Label32.BackColor = Color.FromArgb(98, 186, 251);
                 Label32.Text = "Metal";

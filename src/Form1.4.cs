@@ -172,5 +172,107 @@ namespace mendelejew
                 }
             }
         }
+        internal virtual System.Windows.Forms.Label Label32 { get { return _Label32; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label32 = value; } }
+        internal virtual System.Windows.Forms.Label Label33 { get { return _Label33; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label33 = value; } }
+        internal virtual System.Windows.Forms.Label Label34 { get { return _Label34; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label34 = value; } }
+        internal virtual System.Windows.Forms.Label Label35 { get { return _Label35; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label35 = value; } }
+        internal virtual System.Windows.Forms.Label Label36 { get { return _Label36; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label36 = value; } }
+        internal virtual System.Windows.Forms.Label Label37 { get { return _Label37; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label37 = value; } }
+        internal virtual System.Windows.Forms.Label Label38 { get { return _Label38; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label38 = value; } }
+        internal virtual System.Windows.Forms.CheckBox CheckBox3
+        {
+            get { return _CheckBox3; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler checkedHandler = new EventHandler(CheckBox3_CheckedChanged);
+                if (_CheckBox3 != null)
+                {
+                    _CheckBox3.CheckedChanged -= checkedHandler;
+                }
+                _CheckBox3 = value;
+                if (_CheckBox3 != null)
+                {
+                    _CheckBox3.CheckedChanged += checkedHandler;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.CheckBox CheckBox4
+        {
+            get { return _CheckBox4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler checkedHandler = new EventHandler(CheckBox4_CheckedChanged);
+                if (_CheckBox4 != null)
+                {
+                    _CheckBox4.CheckedChanged -= checkedHandler;
+                }
+                _CheckBox4 = value;
+                if (_CheckBox4 != null)
+                {
+                    _CheckBox4.CheckedChanged += checkedHandler;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.CheckBox CheckBox5
+        {
+            get { return _CheckBox5; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler checkedHandler = new EventHandler(CheckBox5_CheckedChanged);
+                if (_CheckBox5 != null)
+                {
+                    _CheckBox5.CheckedChanged -= checkedHandler;
+                }
+                _CheckBox5 = value;
+                if (_CheckBox5 != null)
+                {
+                    _CheckBox5.CheckedChanged += checkedHandler;
+                }
+            }
+        }
+        internal virtual pierwiastek przyklad { get { return _przyklad; } [MethodImpl(MethodImplOptions.Synchronized)] set { _przyklad = value; } }
+        internal virtual System.Windows.Forms.Button Button3
+        {
+            get { return _Button3; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler clickHandler = new EventHandler(Button3_Click);
+                if (_Button3 != null)
+                {
+                    _Button3.Click -= clickHandler;
+                }
+                _Button3 = value;
+                if (_Button3 != null)
+                {
+                    _Button3.Click += clickHandler;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.GroupBox GroupBox1 { get { return _GroupBox1; } [MethodImpl(MethodImplOptions.Synchronized)] set { _GroupBox1 = value; } }
+        internal virtual System.Windows.Forms.GroupBox GroupBox2 { get { return _GroupBox2; } [MethodImpl(MethodImplOptions.Synchronized)] set { _GroupBox2 = value; } }
+        internal virtual System.Windows.Forms.Label Label39 { get { return _Label39; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label39 = value; } }
+        internal virtual System.Windows.Forms.CheckBox CheckBox6
+        {
+            get { return _CheckBox6; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler checkedHandler = new EventHandler(CheckBox6_CheckedChanged);
+                if (_CheckBox6 != null)
+                {
+                    _CheckBox6.CheckedChanged -= checkedHandler;
+                }
+                _CheckBox6 = value;
+                if (_CheckBox6 != null)
+                {
+                    _CheckBox6.CheckedChanged += checkedHandler;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.Label Label40 { get { return _Label40; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Label40 = value; } }
     }
 }

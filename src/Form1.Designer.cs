@@ -6,6 +6,2225 @@ namespace mendelejew
 {
 	public partial class Form1 : Form
 	{
+		[System.Diagnostics.DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			Pierwiastek1 = new mendelejew.pierwiastek();
+			Pierwiastek2 = new mendelejew.pierwiastek();
+			Pierwiastek3 = new mendelejew.pierwiastek();
+			Pierwiastek4 = new mendelejew.pierwiastek();
+			Pierwiastek5 = new mendelejew.pierwiastek();
+			Pierwiastek6 = new mendelejew.pierwiastek();
+			Pierwiastek7 = new mendelejew.pierwiastek();
+			Pierwiastek8 = new mendelejew.pierwiastek();
+			Pierwiastek9 = new mendelejew.pierwiastek();
+			Pierwiastek10 = new mendelejew.pierwiastek();
+			Pierwiastek11 = new mendelejew.pierwiastek();
+			Pierwiastek12 = new mendelejew.pierwiastek();
+			Pierwiastek13 = new mendelejew.pierwiastek();
+			Pierwiastek14 = new mendelejew.pierwiastek();
+			Pierwiastek15 = new mendelejew.pierwiastek();
+			Pierwiastek16 = new mendelejew.pierwiastek();
+			Pierwiastek17 = new mendelejew.pierwiastek();
+			Pierwiastek18 = new mendelejew.pierwiastek();
+			Pierwiastek19 = new mendelejew.pierwiastek();
+			Pierwiastek20 = new mendelejew.pierwiastek();
+			Pierwiastek21 = new mendelejew.pierwiastek();
+			Pierwiastek22 = new mendelejew.pierwiastek();
+			Pierwiastek23 = new mendelejew.pierwiastek();
+			Pierwiastek24 = new mendelejew.pierwiastek();
+			Pierwiastek25 = new mendelejew.pierwiastek();
+			Pierwiastek26 = new mendelejew.pierwiastek();
+			Pierwiastek27 = new mendelejew.pierwiastek();
+			Pierwiastek28 = new mendelejew.pierwiastek();
+			Pierwiastek29 = new mendelejew.pierwiastek();
+			Pierwiastek30 = new mendelejew.pierwiastek();
+			Pierwiastek31 = new mendelejew.pierwiastek();
+			Pierwiastek32 = new mendelejew.pierwiastek();
+			Pierwiastek33 = new mendelejew.pierwiastek();
+			Pierwiastek34 = new mendelejew.pierwiastek();
+			Pierwiastek35 = new mendelejew.pierwiastek();
+			Pierwiastek36 = new mendelejew.pierwiastek();
+			Pierwiastek37 = new mendelejew.pierwiastek();
+			Pierwiastek38 = new mendelejew.pierwiastek();
+			Pierwiastek39 = new mendelejew.pierwiastek();
+			Pierwiastek40 = new mendelejew.pierwiastek();
+			Pierwiastek41 = new mendelejew.pierwiastek();
+			Pierwiastek42 = new mendelejew.pierwiastek();
+			Pierwiastek43 = new mendelejew.pierwiastek();
+			Pierwiastek44 = new mendelejew.pierwiastek();
+			Pierwiastek45 = new mendelejew.pierwiastek();
+			Pierwiastek46 = new mendelejew.pierwiastek();
+			Pierwiastek47 = new mendelejew.pierwiastek();
+			Pierwiastek48 = new mendelejew.pierwiastek();
+			Pierwiastek49 = new mendelejew.pierwiastek();
+			Pierwiastek50 = new mendelejew.pierwiastek();
+			Pierwiastek51 = new mendelejew.pierwiastek();
+			Pierwiastek52 = new mendelejew.pierwiastek();
+			Pierwiastek53 = new mendelejew.pierwiastek();
+			Pierwiastek54 = new mendelejew.pierwiastek();
+			Pierwiastek55 = new mendelejew.pierwiastek();
+			Pierwiastek56 = new mendelejew.pierwiastek();
+			Pierwiastek57 = new mendelejew.pierwiastek();
+			Pierwiastek58 = new mendelejew.pierwiastek();
+			Pierwiastek59 = new mendelejew.pierwiastek();
+			Pierwiastek60 = new mendelejew.pierwiastek();
+			Pierwiastek61 = new mendelejew.pierwiastek();
+			Pierwiastek62 = new mendelejew.pierwiastek();
+			Pierwiastek63 = new mendelejew.pierwiastek();
+			Pierwiastek64 = new mendelejew.pierwiastek();
+			Pierwiastek65 = new mendelejew.pierwiastek();
+			Pierwiastek66 = new mendelejew.pierwiastek();
+			Pierwiastek67 = new mendelejew.pierwiastek();
+			Pierwiastek68 = new mendelejew.pierwiastek();
+			Pierwiastek69 = new mendelejew.pierwiastek();
+			Pierwiastek70 = new mendelejew.pierwiastek();
+			Pierwiastek71 = new mendelejew.pierwiastek();
+			Pierwiastek72 = new mendelejew.pierwiastek();
+			Pierwiastek73 = new mendelejew.pierwiastek();
+			Pierwiastek74 = new mendelejew.pierwiastek();
+			Pierwiastek75 = new mendelejew.pierwiastek();
+			Pierwiastek76 = new mendelejew.pierwiastek();
+			Pierwiastek77 = new mendelejew.pierwiastek();
+			Pierwiastek78 = new mendelejew.pierwiastek();
+			Pierwiastek79 = new mendelejew.pierwiastek();
+			Pierwiastek80 = new mendelejew.pierwiastek();
+			Pierwiastek81 = new mendelejew.pierwiastek();
+			Pierwiastek82 = new mendelejew.pierwiastek();
+			Pierwiastek83 = new mendelejew.pierwiastek();
+			Pierwiastek84 = new mendelejew.pierwiastek();
+			Pierwiastek85 = new mendelejew.pierwiastek();
+			Pierwiastek86 = new mendelejew.pierwiastek();
+			Pierwiastek87 = new mendelejew.pierwiastek();
+			Pierwiastek88 = new mendelejew.pierwiastek();
+			Pierwiastek89 = new mendelejew.pierwiastek();
+			Pierwiastek90 = new mendelejew.pierwiastek();
+			Pierwiastek91 = new mendelejew.pierwiastek();
+			Pierwiastek92 = new mendelejew.pierwiastek();
+			Pierwiastek93 = new mendelejew.pierwiastek();
+			Pierwiastek94 = new mendelejew.pierwiastek();
+			Pierwiastek95 = new mendelejew.pierwiastek();
+			Pierwiastek96 = new mendelejew.pierwiastek();
+			Pierwiastek97 = new mendelejew.pierwiastek();
+			Pierwiastek98 = new mendelejew.pierwiastek();
+			Pierwiastek99 = new mendelejew.pierwiastek();
+			Pierwiastek100 = new mendelejew.pierwiastek();
+			Pierwiastek101 = new mendelejew.pierwiastek();
+			Pierwiastek102 = new mendelejew.pierwiastek();
+			Pierwiastek103 = new mendelejew.pierwiastek();
+			Pierwiastek104 = new mendelejew.pierwiastek();
+			Pierwiastek105 = new mendelejew.pierwiastek();
+			Pierwiastek106 = new mendelejew.pierwiastek();
+			Pierwiastek107 = new mendelejew.pierwiastek();
+			Pierwiastek108 = new mendelejew.pierwiastek();
+			Pierwiastek109 = new mendelejew.pierwiastek();
+			Pierwiastek110 = new mendelejew.pierwiastek();
+			Pierwiastek111 = new mendelejew.pierwiastek();
+			Pierwiastek112 = new mendelejew.pierwiastek();
+			Pierwiastek114 = new mendelejew.pierwiastek();
+			Label1 = new System.Windows.Forms.Label();
+			Label2 = new System.Windows.Forms.Label();
+			Label3 = new System.Windows.Forms.Label();
+			Label4 = new System.Windows.Forms.Label();
+			Label5 = new System.Windows.Forms.Label();
+			Label6 = new System.Windows.Forms.Label();
+			Label7 = new System.Windows.Forms.Label();
+			Label8 = new System.Windows.Forms.Label();
+			Label9 = new System.Windows.Forms.Label();
+			Label10 = new System.Windows.Forms.Label();
+			Label11 = new System.Windows.Forms.Label();
+			Label12 = new System.Windows.Forms.Label();
+			Label13 = new System.Windows.Forms.Label();
+			Label14 = new System.Windows.Forms.Label();
+			Label15 = new System.Windows.Forms.Label();
+			Label16 = new System.Windows.Forms.Label();
+			Label17 = new System.Windows.Forms.Label();
+			Label18 = new System.Windows.Forms.Label();
+			Label19 = new System.Windows.Forms.Label();
+			Label20 = new System.Windows.Forms.Label();
+			Label21 = new System.Windows.Forms.Label();
+			Label22 = new System.Windows.Forms.Label();
+			Label23 = new System.Windows.Forms.Label();
+			Label24 = new System.Windows.Forms.Label();
+			Label25 = new System.Windows.Forms.Label();
+			Label26 = new System.Windows.Forms.Label();
+			Label27 = new System.Windows.Forms.Label();
+			Label28 = new System.Windows.Forms.Label();
+			Label29 = new System.Windows.Forms.Label();
+			Label30 = new System.Windows.Forms.Label();
+			Label31 = new System.Windows.Forms.Label();
+			Label32 = new System.Windows.Forms.Label();
+			Label33 = new System.Windows.Forms.Label();
+			Label34 = new System.Windows.Forms.Label();
+			Label35 = new System.Windows.Forms.Label();
+			Label36 = new System.Windows.Forms.Label();
+			Label37 = new System.Windows.Forms.Label();
+			Label38 = new System.Windows.Forms.Label();
+			Label39 = new System.Windows.Forms.Label();
+			Label40 = new System.Windows.Forms.Label();
+			Button1 = new System.Windows.Forms.Button();
+			Button2 = new System.Windows.Forms.Button();
+			Button3 = new System.Windows.Forms.Button();
+			CheckBox1 = new System.Windows.Forms.CheckBox();
+			CheckBox2 = new System.Windows.Forms.CheckBox();
+			CheckBox3 = new System.Windows.Forms.CheckBox();
+			CheckBox4 = new System.Windows.Forms.CheckBox();
+			CheckBox5 = new System.Windows.Forms.CheckBox();
+			CheckBox6 = new System.Windows.Forms.CheckBox();
+			TrackBar1 = new System.Windows.Forms.TrackBar();
+			GroupBox1 = new System.Windows.Forms.GroupBox();
+			GroupBox2 = new System.Windows.Forms.GroupBox();
+			przyklad = new mendelejew.pierwiastek();
+			GroupBox1.SuspendLayout();
+			GroupBox2.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)TrackBar1).BeginInit();
+			SuspendLayout();
+			// 
+			// Pierwiastek1
+			// 
+			Pierwiastek1.Location = new System.Drawing.Point(30, 26);
+			Pierwiastek1.Name = "Pierwiastek1";
+			Pierwiastek1.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek1.TabIndex = 0;
+			Pierwiastek1.symbol = "H";
+			Pierwiastek1.nazwa = "Wodór";
+			Pierwiastek1.liczba_atomowa = 1;
+			Pierwiastek1.okres = 1;
+			Pierwiastek1.grupa = 1;
+			// 
+			// Pierwiastek2
+			// 
+			Pierwiastek2.Location = new System.Drawing.Point(30, 124);
+			Pierwiastek2.Name = "Pierwiastek2";
+			Pierwiastek2.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek2.TabIndex = 1;
+			Pierwiastek2.symbol = "Li";
+			Pierwiastek2.nazwa = "Lit";
+			Pierwiastek2.liczba_atomowa = 3;
+			Pierwiastek2.okres = 2;
+			Pierwiastek2.grupa = 1;
+			// 
+			// Pierwiastek3
+			// 
+			Pierwiastek3.Location = new System.Drawing.Point(132, 124);
+			Pierwiastek3.Name = "Pierwiastek3";
+			Pierwiastek3.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek3.TabIndex = 2;
+			Pierwiastek3.symbol = "Be";
+			Pierwiastek3.nazwa = "Beryl";
+			Pierwiastek3.liczba_atomowa = 4;
+			Pierwiastek3.okres = 2;
+			Pierwiastek3.grupa = 2;
+			// 
+			// Pierwiastek4
+			// 
+			Pierwiastek4.Location = new System.Drawing.Point(30, 222);
+			Pierwiastek4.Name = "Pierwiastek4";
+			Pierwiastek4.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek4.TabIndex = 3;
+			Pierwiastek4.symbol = "Na";
+			Pierwiastek4.nazwa = "Sód";
+			Pierwiastek4.liczba_atomowa = 11;
+			Pierwiastek4.okres = 3;
+			Pierwiastek4.grupa = 1;
+			// 
+			// Pierwiastek5
+			// 
+			Pierwiastek5.Location = new System.Drawing.Point(132, 222);
+			Pierwiastek5.Name = "Pierwiastek5";
+			Pierwiastek5.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek5.TabIndex = 4;
+			Pierwiastek5.symbol = "Mg";
+			Pierwiastek5.nazwa = "Magnez";
+			Pierwiastek5.liczba_atomowa = 12;
+			Pierwiastek5.okres = 3;
+			Pierwiastek5.grupa = 2;
+			// 
+			// Pierwiastek6
+			// 
+			Pierwiastek6.Location = new System.Drawing.Point(30, 320);
+			Pierwiastek6.Name = "Pierwiastek6";
+			Pierwiastek6.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek6.TabIndex = 5;
+			Pierwiastek6.symbol = "K";
+			Pierwiastek6.nazwa = "Potas";
+			Pierwiastek6.liczba_atomowa = 19;
+			Pierwiastek6.okres = 4;
+			Pierwiastek6.grupa = 1;
+			// 
+			// Pierwiastek7
+			// 
+			Pierwiastek7.Location = new System.Drawing.Point(132, 320);
+			Pierwiastek7.Name = "Pierwiastek7";
+			Pierwiastek7.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek7.TabIndex = 6;
+			Pierwiastek7.symbol = "Ca";
+			Pierwiastek7.nazwa = "Wapń";
+			Pierwiastek7.liczba_atomowa = 20;
+			Pierwiastek7.okres = 4;
+			Pierwiastek7.grupa = 2;
+			// 
+			// Pierwiastek8
+			// 
+			Pierwiastek8.Location = new System.Drawing.Point(234, 320);
+			Pierwiastek8.Name = "Pierwiastek8";
+			Pierwiastek8.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek8.TabIndex = 7;
+			Pierwiastek8.symbol = "Sc";
+			Pierwiastek8.nazwa = "Skand";
+			Pierwiastek8.liczba_atomowa = 21;
+			Pierwiastek8.okres = 4;
+			Pierwiastek8.grupa = 3;
+			// 
+			// Pierwiastek9
+			// 
+			Pierwiastek9.Location = new System.Drawing.Point(336, 320);
+			Pierwiastek9.Name = "Pierwiastek9";
+			Pierwiastek9.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek9.TabIndex = 8;
+			Pierwiastek9.symbol = "Ti";
+			Pierwiastek9.nazwa = "Tytan";
+			Pierwiastek9.liczba_atomowa = 22;
+			Pierwiastek9.okres = 4;
+			Pierwiastek9.grupa = 4;
+			// 
+			// Pierwiastek10
+			// 
+			Pierwiastek10.Location = new System.Drawing.Point(438, 320);
+			Pierwiastek10.Name = "Pierwiastek10";
+			Pierwiastek10.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek10.TabIndex = 9;
+			Pierwiastek10.symbol = "V";
+			Pierwiastek10.nazwa = "Wanad";
+			Pierwiastek10.liczba_atomowa = 23;
+			Pierwiastek10.okres = 4;
+			Pierwiastek10.grupa = 5;
+			// 
+			// Pierwiastek11
+			// 
+			Pierwiastek11.Location = new System.Drawing.Point(540, 320);
+			Pierwiastek11.Name = "Pierwiastek11";
+			Pierwiastek11.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek11.TabIndex = 10;
+			Pierwiastek11.symbol = "Cr";
+			Pierwiastek11.nazwa = "Chrom";
+			Pierwiastek11.liczba_atomowa = 24;
+			Pierwiastek11.okres = 4;
+			Pierwiastek11.grupa = 6;
+			// 
+			// Pierwiastek12
+			// 
+			Pierwiastek12.Location = new System.Drawing.Point(642, 320);
+			Pierwiastek12.Name = "Pierwiastek12";
+			Pierwiastek12.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek12.TabIndex = 11;
+			Pierwiastek12.symbol = "Mn";
+			Pierwiastek12.nazwa = "Mangan";
+			Pierwiastek12.liczba_atomowa = 25;
+			Pierwiastek12.okres = 4;
+			Pierwiastek12.grupa = 7;
+			// 
+			// Pierwiastek13
+			// 
+			Pierwiastek13.Location = new System.Drawing.Point(744, 320);
+			Pierwiastek13.Name = "Pierwiastek13";
+			Pierwiastek13.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek13.TabIndex = 12;
+			Pierwiastek13.symbol = "Fe";
+			Pierwiastek13.nazwa = "Żelazo";
+			Pierwiastek13.liczba_atomowa = 26;
+			Pierwiastek13.okres = 4;
+			Pierwiastek13.grupa = 8;
+			// 
+			// Pierwiastek14
+			// 
+			Pierwiastek14.Location = new System.Drawing.Point(846, 320);
+			Pierwiastek14.Name = "Pierwiastek14";
+			Pierwiastek14.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek14.TabIndex = 13;
+			Pierwiastek14.symbol = "Co";
+			Pierwiastek14.nazwa = "Kobalt";
+			Pierwiastek14.liczba_atomowa = 27;
+			Pierwiastek14.okres = 4;
+			Pierwiastek14.grupa = 9;
+			// 
+			// Pierwiastek15
+			// 
+			Pierwiastek15.Location = new System.Drawing.Point(948, 320);
+			Pierwiastek15.Name = "Pierwiastek15";
+			Pierwiastek15.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek15.TabIndex = 14;
+			Pierwiastek15.symbol = "Ni";
+			Pierwiastek15.nazwa = "Nikiel";
+			Pierwiastek15.liczba_atomowa = 28;
+			Pierwiastek15.okres = 4;
+			Pierwiastek15.grupa = 10;
+			// 
+			// Pierwiastek16
+			// 
+			Pierwiastek16.Location = new System.Drawing.Point(1050, 320);
+			Pierwiastek16.Name = "Pierwiastek16";
+			Pierwiastek16.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek16.TabIndex = 15;
+			Pierwiastek16.symbol = "Cu";
+			Pierwiastek16.nazwa = "Miedź";
+			Pierwiastek16.liczba_atomowa = 29;
+			Pierwiastek16.okres = 4;
+			Pierwiastek16.grupa = 11;
+			// 
+			// Pierwiastek17
+			// 
+			Pierwiastek17.Location = new System.Drawing.Point(1152, 320);
+			Pierwiastek17.Name = "Pierwiastek17";
+			Pierwiastek17.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek17.TabIndex = 16;
+			Pierwiastek17.symbol = "Zn";
+			Pierwiastek17.nazwa = "Cynk";
+			Pierwiastek17.liczba_atomowa = 30;
+			Pierwiastek17.okres = 4;
+			Pierwiastek17.grupa = 12;
+			// 
+			// Pierwiastek18
+			// 
+			Pierwiastek18.Location = new System.Drawing.Point(1254, 320);
+			Pierwiastek18.Name = "Pierwiastek18";
+			Pierwiastek18.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek18.TabIndex = 17;
+			Pierwiastek18.symbol = "Ga";
+			Pierwiastek18.nazwa = "Gal";
+			Pierwiastek18.liczba_atomowa = 31;
+			Pierwiastek18.okres = 4;
+			Pierwiastek18.grupa = 13;
+			// 
+			// Pierwiastek19
+			// 
+			Pierwiastek19.Location = new System.Drawing.Point(1356, 320);
+			Pierwiastek19.Name = "Pierwiastek19";
+			Pierwiastek19.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek19.TabIndex = 18;
+			Pierwiastek19.symbol = "Ge";
+			Pierwiastek19.nazwa = "German";
+			Pierwiastek19.liczba_atomowa = 32;
+			Pierwiastek19.okres = 4;
+			Pierwiastek19.grupa = 14;
+			// 
+			// Pierwiastek20
+			// 
+			Pierwiastek20.Location = new System.Drawing.Point(1458, 320);
+			Pierwiastek20.Name = "Pierwiastek20";
+			Pierwiastek20.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek20.TabIndex = 19;
+			Pierwiastek20.symbol = "As";
+			Pierwiastek20.nazwa = "Arsen";
+			Pierwiastek20.liczba_atomowa = 33;
+			Pierwiastek20.okres = 4;
+			Pierwiastek20.grupa = 15;
+			// 
+			// Pierwiastek21
+			// 
+			Pierwiastek21.Location = new System.Drawing.Point(1560, 320);
+			Pierwiastek21.Name = "Pierwiastek21";
+			Pierwiastek21.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek21.TabIndex = 20;
+			Pierwiastek21.symbol = "Se";
+			Pierwiastek21.nazwa = "Selen";
+			Pierwiastek21.liczba_atomowa = 34;
+			Pierwiastek21.okres = 4;
+			Pierwiastek21.grupa = 16;
+			// 
+			// Pierwiastek22
+			// 
+			Pierwiastek22.Location = new System.Drawing.Point(1662, 320);
+			Pierwiastek22.Name = "Pierwiastek22";
+			Pierwiastek22.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek22.TabIndex = 21;
+			Pierwiastek22.symbol = "Br";
+			Pierwiastek22.nazwa = "Brom";
+			Pierwiastek22.liczba_atomowa = 35;
+			Pierwiastek22.okres = 4;
+			Pierwiastek22.grupa = 17;
+			// 
+			// Pierwiastek23
+			// 
+			Pierwiastek23.Location = new System.Drawing.Point(1764, 320);
+			Pierwiastek23.Name = "Pierwiastek23";
+			Pierwiastek23.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek23.TabIndex = 22;
+			Pierwiastek23.symbol = "Kr";
+			Pierwiastek23.nazwa = "Krypton";
+			Pierwiastek23.liczba_atomowa = 36;
+			Pierwiastek23.okres = 4;
+			Pierwiastek23.grupa = 18;
+			// 
+			// Pierwiastek24
+			// 
+			Pierwiastek24.Location = new System.Drawing.Point(1254, 222);
+			Pierwiastek24.Name = "Pierwiastek24";
+			Pierwiastek24.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek24.TabIndex = 23;
+			Pierwiastek24.symbol = "Al";
+			Pierwiastek24.nazwa = "Glin";
+			Pierwiastek24.liczba_atomowa = 13;
+			Pierwiastek24.okres = 3;
+			Pierwiastek24.grupa = 13;
+			// 
+			// Pierwiastek25
+			// 
+			Pierwiastek25.Location = new System.Drawing.Point(1356, 222);
+			Pierwiastek25.Name = "Pierwiastek25";
+			Pierwiastek25.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek25.TabIndex = 24;
+			Pierwiastek25.symbol = "Si";
+			Pierwiastek25.nazwa = "Krzem";
+			Pierwiastek25.liczba_atomowa = 14;
+			Pierwiastek25.okres = 3;
+			Pierwiastek25.grupa = 14;
+			// 
+			// Pierwiastek26
+			// 
+			Pierwiastek26.Location = new System.Drawing.Point(1458, 222);
+			Pierwiastek26.Name = "Pierwiastek26";
+			Pierwiastek26.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek26.TabIndex = 25;
+			Pierwiastek26.symbol = "P";
+			Pierwiastek26.nazwa = "Fosfor";
+			Pierwiastek26.liczba_atomowa = 15;
+			Pierwiastek26.okres = 3;
+			Pierwiastek26.grupa = 15;
+			// 
+			// Pierwiastek27
+			// 
+			Pierwiastek27.Location = new System.Drawing.Point(1560, 222);
+			Pierwiastek27.Name = "Pierwiastek27";
+			Pierwiastek27.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek27.TabIndex = 26;
+			Pierwiastek27.symbol = "S";
+			Pierwiastek27.nazwa = "Siarka";
+			Pierwiastek27.liczba_atomowa = 16;
+			Pierwiastek27.okres = 3;
+			Pierwiastek27.grupa = 16;
+			// 
+			// Pierwiastek28
+			// 
+			Pierwiastek28.Location = new System.Drawing.Point(1662, 222);
+			Pierwiastek28.Name = "Pierwiastek28";
+			Pierwiastek28.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek28.TabIndex = 27;
+			Pierwiastek28.symbol = "Cl";
+			Pierwiastek28.nazwa = "Chlor";
+			Pierwiastek28.liczba_atomowa = 17;
+			Pierwiastek28.okres = 3;
+			Pierwiastek28.grupa = 17;
+			// 
+			// Pierwiastek29
+			// 
+			Pierwiastek29.Location = new System.Drawing.Point(1764, 222);
+			Pierwiastek29.Name = "Pierwiastek29";
+			Pierwiastek29.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek29.TabIndex = 28;
+			Pierwiastek29.symbol = "Ar";
+			Pierwiastek29.nazwa = "Argon";
+			Pierwiastek29.liczba_atomowa = 18;
+			Pierwiastek29.okres = 3;
+			Pierwiastek29.grupa = 18;
+			// 
+			// Pierwiastek30
+			// 
+			Pierwiastek30.Location = new System.Drawing.Point(1254, 124);
+			Pierwiastek30.Name = "Pierwiastek30";
+			Pierwiastek30.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek30.TabIndex = 29;
+			Pierwiastek30.symbol = "B";
+			Pierwiastek30.nazwa = "Bor";
+			Pierwiastek30.liczba_atomowa = 5;
+			Pierwiastek30.okres = 2;
+			Pierwiastek30.grupa = 13;
+			// 
+			// Pierwiastek31
+			// 
+			Pierwiastek31.Location = new System.Drawing.Point(1356, 124);
+			Pierwiastek31.Name = "Pierwiastek31";
+			Pierwiastek31.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek31.TabIndex = 30;
+			Pierwiastek31.symbol = "C";
+			Pierwiastek31.nazwa = "Węgiel";
+			Pierwiastek31.liczba_atomowa = 6;
+			Pierwiastek31.okres = 2;
+			Pierwiastek31.grupa = 14;
+			// 
+			// Pierwiastek32
+			// 
+			Pierwiastek32.Location = new System.Drawing.Point(1458, 124);
+			Pierwiastek32.Name = "Pierwiastek32";
+			Pierwiastek32.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek32.TabIndex = 31;
+			Pierwiastek32.symbol = "N";
+			Pierwiastek32.nazwa = "Azot";
+			Pierwiastek32.liczba_atomowa = 7;
+			Pierwiastek32.okres = 2;
+			Pierwiastek32.grupa = 15;
+			// 
+			// Pierwiastek33
+			// 
+			Pierwiastek33.Location = new System.Drawing.Point(1560, 124);
+			Pierwiastek33.Name = "Pierwiastek33";
+			Pierwiastek33.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek33.TabIndex = 32;
+			Pierwiastek33.symbol = "O";
+			Pierwiastek33.nazwa = "Tlen";
+			Pierwiastek33.liczba_atomowa = 8;
+			Pierwiastek33.okres = 2;
+			Pierwiastek33.grupa = 16;
+			// 
+			// Pierwiastek34
+			// 
+			Pierwiastek34.Location = new System.Drawing.Point(1662, 124);
+			Pierwiastek34.Name = "Pierwiastek34";
+			Pierwiastek34.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek34.TabIndex = 33;
+			Pierwiastek34.symbol = "F";
+			Pierwiastek34.nazwa = "Fluor";
+			Pierwiastek34.liczba_atomowa = 9;
+			Pierwiastek34.okres = 2;
+			Pierwiastek34.grupa = 17;
+			// 
+			// Pierwiastek35
+			// 
+			Pierwiastek35.Location = new System.Drawing.Point(1764, 124);
+			Pierwiastek35.Name = "Pierwiastek35";
+			Pierwiastek35.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek35.TabIndex = 34;
+			Pierwiastek35.symbol = "Ne";
+			Pierwiastek35.nazwa = "Neon";
+			Pierwiastek35.liczba_atomowa = 10;
+			Pierwiastek35.okres = 2;
+			Pierwiastek35.grupa = 18;
+			// 
+			// Pierwiastek36
+			// 
+			Pierwiastek36.Location = new System.Drawing.Point(1764, 26);
+			Pierwiastek36.Name = "Pierwiastek36";
+			Pierwiastek36.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek36.TabIndex = 35;
+			Pierwiastek36.symbol = "He";
+			Pierwiastek36.nazwa = "Hel";
+			Pierwiastek36.liczba_atomowa = 2;
+			Pierwiastek36.okres = 1;
+			Pierwiastek36.grupa = 18;
+			// 
+			// Pierwiastek37
+			// 
+			Pierwiastek37.Location = new System.Drawing.Point(30, 418);
+			Pierwiastek37.Name = "Pierwiastek37";
+			Pierwiastek37.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek37.TabIndex = 36;
+			Pierwiastek37.symbol = "Rb";
+			Pierwiastek37.nazwa = "Rubid";
+			Pierwiastek37.liczba_atomowa = 37;
+			Pierwiastek37.okres = 5;
+			Pierwiastek37.grupa = 1;
+			// 
+			// Pierwiastek38
+			// 
+			Pierwiastek38.Location = new System.Drawing.Point(132, 418);
+			Pierwiastek38.Name = "Pierwiastek38";
+			Pierwiastek38.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek38.TabIndex = 37;
+			Pierwiastek38.symbol = "Sr";
+			Pierwiastek38.nazwa = "Stront";
+			Pierwiastek38.liczba_atomowa = 38;
+			Pierwiastek38.okres = 5;
+			Pierwiastek38.grupa = 2;
+			// 
+			// Pierwiastek39
+			// 
+			Pierwiastek39.Location = new System.Drawing.Point(234, 418);
+			Pierwiastek39.Name = "Pierwiastek39";
+			Pierwiastek39.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek39.TabIndex = 38;
+			Pierwiastek39.symbol = "Y";
+			Pierwiastek39.nazwa = "Itr";
+			Pierwiastek39.liczba_atomowa = 39;
+			Pierwiastek39.okres = 5;
+			Pierwiastek39.grupa = 3;
+			// 
+			// Pierwiastek40
+			// 
+			Pierwiastek40.Location = new System.Drawing.Point(336, 418);
+			Pierwiastek40.Name = "Pierwiastek40";
+			Pierwiastek40.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek40.TabIndex = 39;
+			Pierwiastek40.symbol = "Zr";
+			Pierwiastek40.nazwa = "Cyrkon";
+			Pierwiastek40.liczba_atomowa = 40;
+			Pierwiastek40.okres = 5;
+			Pierwiastek40.grupa = 4;
+			// 
+			// Pierwiastek41
+			// 
+			Pierwiastek41.Location = new System.Drawing.Point(438, 418);
+			Pierwiastek41.Name = "Pierwiastek41";
+			Pierwiastek41.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek41.TabIndex = 40;
+			Pierwiastek41.symbol = "Nb";
+			Pierwiastek41.nazwa = "Niob";
+			Pierwiastek41.liczba_atomowa = 41;
+			Pierwiastek41.okres = 5;
+			Pierwiastek41.grupa = 5;
+			// 
+			// Pierwiastek42
+			// 
+			Pierwiastek42.Location = new System.Drawing.Point(540, 418);
+			Pierwiastek42.Name = "Pierwiastek42";
+			Pierwiastek42.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek42.TabIndex = 41;
+			Pierwiastek42.symbol = "Mo";
+			Pierwiastek42.nazwa = "Molibden";
+			Pierwiastek42.liczba_atomowa = 42;
+			Pierwiastek42.okres = 5;
+			Pierwiastek42.grupa = 6;
+			// 
+			// Pierwiastek43
+			// 
+			Pierwiastek43.Location = new System.Drawing.Point(642, 418);
+			Pierwiastek43.Name = "Pierwiastek43";
+			Pierwiastek43.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek43.TabIndex = 42;
+			Pierwiastek43.symbol = "Tc";
+			Pierwiastek43.nazwa = "Technet";
+			Pierwiastek43.liczba_atomowa = 43;
+			Pierwiastek43.okres = 5;
+			Pierwiastek43.grupa = 7;
+			// 
+			// Pierwiastek44
+			// 
+			Pierwiastek44.Location = new System.Drawing.Point(744, 418);
+			Pierwiastek44.Name = "Pierwiastek44";
+			Pierwiastek44.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek44.TabIndex = 43;
+			Pierwiastek44.symbol = "Ru";
+			Pierwiastek44.nazwa = "Ruten";
+			Pierwiastek44.liczba_atomowa = 44;
+			Pierwiastek44.okres = 5;
+			Pierwiastek44.grupa = 8;
+			// 
+			// Pierwiastek45
+			// 
+			Pierwiastek45.Location = new System.Drawing.Point(846, 418);
+			Pierwiastek45.Name = "Pierwiastek45";
+			Pierwiastek45.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek45.TabIndex = 44;
+			Pierwiastek45.symbol = "Rh";
+			Pierwiastek45.nazwa = "Rod";
+			Pierwiastek45.liczba_atomowa = 45;
+			Pierwiastek45.okres = 5;
+			Pierwiastek45.grupa = 9;
+			// 
+			// Pierwiastek46
+			// 
+			Pierwiastek46.Location = new System.Drawing.Point(948, 418);
+			Pierwiastek46.Name = "Pierwiastek46";
+			Pierwiastek46.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek46.TabIndex = 45;
+			Pierwiastek46.symbol = "Pd";
+			Pierwiastek46.nazwa = "Pallad";
+			Pierwiastek46.liczba_atomowa = 46;
+			Pierwiastek46.okres = 5;
+			Pierwiastek46.grupa = 10;
+			// 
+			// Pierwiastek47
+			// 
+			Pierwiastek47.Location = new System.Drawing.Point(1050, 418);
+			Pierwiastek47.Name = "Pierwiastek47";
+			Pierwiastek47.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek47.TabIndex = 46;
+			Pierwiastek47.symbol = "Ag";
+			Pierwiastek47.nazwa = "Srebro";
+			Pierwiastek47.liczba_atomowa = 47;
+			Pierwiastek47.okres = 5;
+			Pierwiastek47.grupa = 11;
+			// 
+			// Pierwiastek48
+			// 
+			Pierwiastek48.Location = new System.Drawing.Point(1152, 418);
+			Pierwiastek48.Name = "Pierwiastek48";
+			Pierwiastek48.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek48.TabIndex = 47;
+			Pierwiastek48.symbol = "Cd";
+			Pierwiastek48.nazwa = "Kadm";
+			Pierwiastek48.liczba_atomowa = 48;
+			Pierwiastek48.okres = 5;
+			Pierwiastek48.grupa = 12;
+			// 
+			// Pierwiastek49
+			// 
+			Pierwiastek49.Location = new System.Drawing.Point(1254, 418);
+			Pierwiastek49.Name = "Pierwiastek49";
+			Pierwiastek49.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek49.TabIndex = 48;
+			Pierwiastek49.symbol = "In";
+			Pierwiastek49.nazwa = "Ind";
+			Pierwiastek49.liczba_atomowa = 49;
+			Pierwiastek49.okres = 5;
+			Pierwiastek49.grupa = 13;
+			// 
+			// Pierwiastek50
+			// 
+			Pierwiastek50.Location = new System.Drawing.Point(1356, 418);
+			Pierwiastek50.Name = "Pierwiastek50";
+			Pierwiastek50.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek50.TabIndex = 49;
+			Pierwiastek50.symbol = "Sn";
+			Pierwiastek50.nazwa = "Cyna";
+			Pierwiastek50.liczba_atomowa = 50;
+			Pierwiastek50.okres = 5;
+			Pierwiastek50.grupa = 14;
+			// 
+			// Pierwiastek51
+			// 
+			Pierwiastek51.Location = new System.Drawing.Point(1458, 418);
+			Pierwiastek51.Name = "Pierwiastek51";
+			Pierwiastek51.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek51.TabIndex = 50;
+			Pierwiastek51.symbol = "Sb";
+			Pierwiastek51.nazwa = "Antymon";
+			Pierwiastek51.liczba_atomowa = 51;
+			Pierwiastek51.okres = 5;
+			Pierwiastek51.grupa = 15;
+			// 
+			// Pierwiastek52
+			// 
+			Pierwiastek52.Location = new System.Drawing.Point(1560, 418);
+			Pierwiastek52.Name = "Pierwiastek52";
+			Pierwiastek52.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek52.TabIndex = 51;
+			Pierwiastek52.symbol = "Te";
+			Pierwiastek52.nazwa = "Tellur";
+			Pierwiastek52.liczba_atomowa = 52;
+			Pierwiastek52.okres = 5;
+			Pierwiastek52.grupa = 16;
+			// 
+			// Pierwiastek53
+			// 
+			Pierwiastek53.Location = new System.Drawing.Point(1662, 418);
+			Pierwiastek53.Name = "Pierwiastek53";
+			Pierwiastek53.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek53.TabIndex = 52;
+			Pierwiastek53.symbol = "I";
+			Pierwiastek53.nazwa = "Jod";
+			Pierwiastek53.liczba_atomowa = 53;
+			Pierwiastek53.okres = 5;
+			Pierwiastek53.grupa = 17;
+			// 
+			// Pierwiastek54
+			// 
+			Pierwiastek54.Location = new System.Drawing.Point(1764, 418);
+			Pierwiastek54.Name = "Pierwiastek54";
+			Pierwiastek54.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek54.TabIndex = 53;
+			Pierwiastek54.symbol = "Xe";
+			Pierwiastek54.nazwa = "Ksenon";
+			Pierwiastek54.liczba_atomowa = 54;
+			Pierwiastek54.okres = 5;
+			Pierwiastek54.grupa = 18;
+			// 
+			// Pierwiastek55
+			// 
+			Pierwiastek55.Location = new System.Drawing.Point(30, 516);
+			Pierwiastek55.Name = "Pierwiastek55";
+			Pierwiastek55.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek55.TabIndex = 54;
+			Pierwiastek55.symbol = "Cs";
+			Pierwiastek55.nazwa = "Cez";
+			Pierwiastek55.liczba_atomowa = 55;
+			Pierwiastek55.okres = 6;
+			Pierwiastek55.grupa = 1;
+			// 
+			// Pierwiastek56
+			// 
+			Pierwiastek56.Location = new System.Drawing.Point(132, 516);
+			Pierwiastek56.Name = "Pierwiastek56";
+			Pierwiastek56.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek56.TabIndex = 55;
+			Pierwiastek56.symbol = "Ba";
+			Pierwiastek56.nazwa = "Bar";
+			Pierwiastek56.liczba_atomowa = 56;
+			Pierwiastek56.okres = 6;
+			Pierwiastek56.grupa = 2;
+			// 
+			// Pierwiastek57
+			// 
+			Pierwiastek57.Location = new System.Drawing.Point(234, 726);
+			Pierwiastek57.Name = "Pierwiastek57";
+			Pierwiastek57.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek57.TabIndex = 56;
+			Pierwiastek57.symbol = "La";
+			Pierwiastek57.nazwa = "Lantan";
+			Pierwiastek57.liczba_atomowa = 57;
+			Pierwiastek57.okres = 6;
+			Pierwiastek57.grupa = 3;
+			// 
+			// Pierwiastek58
+			// 
+			Pierwiastek58.Location = new System.Drawing.Point(336, 726);
+			Pierwiastek58.Name = "Pierwiastek58";
+			Pierwiastek58.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek58.TabIndex = 57;
+			Pierwiastek58.symbol = "Ce";
+			Pierwiastek58.nazwa = "Cer";
+			Pierwiastek58.liczba_atomowa = 58;
+			Pierwiastek58.okres = 6;
+			Pierwiastek58.grupa = 3;
+			// 
+			// Pierwiastek59
+			// 
+			Pierwiastek59.Location = new System.Drawing.Point(438, 726);
+			Pierwiastek59.Name = "Pierwiastek59";
+			Pierwiastek59.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek59.TabIndex = 58;
+			Pierwiastek59.symbol = "Pr";
+			Pierwiastek59.nazwa = "Prazeodym";
+			Pierwiastek59.liczba_atomowa = 59;
+			Pierwiastek59.okres = 6;
+			Pierwiastek59.grupa = 3;
+			// 
+			// Pierwiastek60
+			// 
+			Pierwiastek60.Location = new System.Drawing.Point(540, 726);
+			Pierwiastek60.Name = "Pierwiastek60";
+			Pierwiastek60.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek60.TabIndex = 59;
+			Pierwiastek60.symbol = "Nd";
+			Pierwiastek60.nazwa = "Neodym";
+			Pierwiastek60.liczba_atomowa = 60;
+			Pierwiastek60.okres = 6;
+			Pierwiastek60.grupa = 3;
+			// 
+			// Pierwiastek61
+			// 
+			Pierwiastek61.Location = new System.Drawing.Point(642, 726);
+			Pierwiastek61.Name = "Pierwiastek61";
+			Pierwiastek61.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek61.TabIndex = 60;
+			Pierwiastek61.symbol = "Pm";
+			Pierwiastek61.nazwa = "Promet";
+			Pierwiastek61.liczba_atomowa = 61;
+			Pierwiastek61.okres = 6;
+			Pierwiastek61.grupa = 3;
+			// 
+			// Pierwiastek62
+			// 
+			Pierwiastek62.Location = new System.Drawing.Point(744, 726);
+			Pierwiastek62.Name = "Pierwiastek62";
+			Pierwiastek62.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek62.TabIndex = 61;
+			Pierwiastek62.symbol = "Sm";
+			Pierwiastek62.nazwa = "Samar";
+			Pierwiastek62.liczba_atomowa = 62;
+			Pierwiastek62.okres = 6;
+			Pierwiastek62.grupa = 3;
+			// 
+			// Pierwiastek63
+			// 
+			Pierwiastek63.Location = new System.Drawing.Point(846, 726);
+			Pierwiastek63.Name = "Pierwiastek63";
+			Pierwiastek63.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek63.TabIndex = 62;
+			Pierwiastek63.symbol = "Eu";
+			Pierwiastek63.nazwa = "Europ";
+			Pierwiastek63.liczba_atomowa = 63;
+			Pierwiastek63.okres = 6;
+			Pierwiastek63.grupa = 3;
+			// 
+			// Pierwiastek64
+			// 
+			Pierwiastek64.Location = new System.Drawing.Point(948, 726);
+			Pierwiastek64.Name = "Pierwiastek64";
+			Pierwiastek64.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek64.TabIndex = 63;
+			Pierwiastek64.symbol = "Gd";
+			Pierwiastek64.nazwa = "Gadolin";
+			Pierwiastek64.liczba_atomowa = 64;
+			Pierwiastek64.okres = 6;
+			Pierwiastek64.grupa = 3;
+			// 
+			// Pierwiastek65
+			// 
+			Pierwiastek65.Location = new System.Drawing.Point(1050, 726);
+			Pierwiastek65.Name = "Pierwiastek65";
+			Pierwiastek65.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek65.TabIndex = 64;
+			Pierwiastek65.symbol = "Tb";
+			Pierwiastek65.nazwa = "Terb";
+			Pierwiastek65.liczba_atomowa = 65;
+			Pierwiastek65.okres = 6;
+			Pierwiastek65.grupa = 3;
+			// 
+			// Pierwiastek66
+			// 
+			Pierwiastek66.Location = new System.Drawing.Point(1152, 726);
+			Pierwiastek66.Name = "Pierwiastek66";
+			Pierwiastek66.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek66.TabIndex = 65;
+			Pierwiastek66.symbol = "Dy";
+			Pierwiastek66.nazwa = "Dysproz";
+			Pierwiastek66.liczba_atomowa = 66;
+			Pierwiastek66.okres = 6;
+			Pierwiastek66.grupa = 3;
+			// 
+			// Pierwiastek67
+			// 
+			Pierwiastek67.Location = new System.Drawing.Point(1254, 726);
+			Pierwiastek67.Name = "Pierwiastek67";
+			Pierwiastek67.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek67.TabIndex = 66;
+			Pierwiastek67.symbol = "Ho";
+			Pierwiastek67.nazwa = "Holm";
+			Pierwiastek67.liczba_atomowa = 67;
+			Pierwiastek67.okres = 6;
+			Pierwiastek67.grupa = 3;
+			// 
+			// Pierwiastek68
+			// 
+			Pierwiastek68.Location = new System.Drawing.Point(1356, 726);
+			Pierwiastek68.Name = "Pierwiastek68";
+			Pierwiastek68.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek68.TabIndex = 67;
+			Pierwiastek68.symbol = "Er";
+			Pierwiastek68.nazwa = "Erb";
+			Pierwiastek68.liczba_atomowa = 68;
+			Pierwiastek68.okres = 6;
+			Pierwiastek68.grupa = 3;
+			// 
+			// Pierwiastek69
+			// 
+			Pierwiastek69.Location = new System.Drawing.Point(1458, 726);
+			Pierwiastek69.Name = "Pierwiastek69";
+			Pierwiastek69.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek69.TabIndex = 68;
+			Pierwiastek69.symbol = "Tm";
+			Pierwiastek69.nazwa = "Tul";
+			Pierwiastek69.liczba_atomowa = 69;
+			Pierwiastek69.okres = 6;
+			Pierwiastek69.grupa = 3;
+			// 
+			// Pierwiastek70
+			// 
+			Pierwiastek70.Location = new System.Drawing.Point(1560, 726);
+			Pierwiastek70.Name = "Pierwiastek70";
+			Pierwiastek70.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek70.TabIndex = 69;
+			Pierwiastek70.symbol = "Yb";
+			Pierwiastek70.nazwa = "Iterb";
+			Pierwiastek70.liczba_atomowa = 70;
+			Pierwiastek70.okres = 6;
+			Pierwiastek70.grupa = 3;
+			// 
+			// Pierwiastek71
+			// 
+			Pierwiastek71.Location = new System.Drawing.Point(1662, 726);
+			Pierwiastek71.Name = "Pierwiastek71";
+			Pierwiastek71.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek71.TabIndex = 70;
+			Pierwiastek71.symbol = "Lu";
+			Pierwiastek71.nazwa = "Lutet";
+			Pierwiastek71.liczba_atomowa = 71;
+			Pierwiastek71.okres = 6;
+			Pierwiastek71.grupa = 3;
+			// 
+			// Pierwiastek72
+			// 
+			Pierwiastek72.Location = new System.Drawing.Point(336, 516);
+			Pierwiastek72.Name = "Pierwiastek72";
+			Pierwiastek72.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek72.TabIndex = 71;
+			Pierwiastek72.symbol = "Hf";
+			Pierwiastek72.nazwa = "Hafn";
+			Pierwiastek72.liczba_atomowa = 72;
+			Pierwiastek72.okres = 6;
+			Pierwiastek72.grupa = 4;
+			// 
+			// Pierwiastek73
+			// 
+			Pierwiastek73.Location = new System.Drawing.Point(438, 516);
+			Pierwiastek73.Name = "Pierwiastek73";
+			Pierwiastek73.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek73.TabIndex = 72;
+			Pierwiastek73.symbol = "Ta";
+			Pierwiastek73.nazwa = "Tantal";
+			Pierwiastek73.liczba_atomowa = 73;
+			Pierwiastek73.okres = 6;
+			Pierwiastek73.grupa = 5;
+			// 
+			// Pierwiastek74
+			// 
+			Pierwiastek74.Location = new System.Drawing.Point(540, 516);
+			Pierwiastek74.Name = "Pierwiastek74";
+			Pierwiastek74.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek74.TabIndex = 73;
+			Pierwiastek74.symbol = "W";
+			Pierwiastek74.nazwa = "Wolfram";
+			Pierwiastek74.liczba_atomowa = 74;
+			Pierwiastek74.okres = 6;
+			Pierwiastek74.grupa = 6;
+			// 
+			// Pierwiastek75
+			// 
+			Pierwiastek75.Location = new System.Drawing.Point(642, 516);
+			Pierwiastek75.Name = "Pierwiastek75";
+			Pierwiastek75.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek75.TabIndex = 74;
+			Pierwiastek75.symbol = "Re";
+			Pierwiastek75.nazwa = "Ren";
+			Pierwiastek75.liczba_atomowa = 75;
+			Pierwiastek75.okres = 6;
+			Pierwiastek75.grupa = 7;
+			// 
+			// Pierwiastek76
+			// 
+			Pierwiastek76.Location = new System.Drawing.Point(744, 516);
+			Pierwiastek76.Name = "Pierwiastek76";
+			Pierwiastek76.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek76.TabIndex = 75;
+			Pierwiastek76.symbol = "Os";
+			Pierwiastek76.nazwa = "Osm";
+			Pierwiastek76.liczba_atomowa = 76;
+			Pierwiastek76.okres = 6;
+			Pierwiastek76.grupa = 8;
+			// 
+			// Pierwiastek77
+			// 
+			Pierwiastek77.Location = new System.Drawing.Point(846, 516);
+			Pierwiastek77.Name = "Pierwiastek77";
+			Pierwiastek77.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek77.TabIndex = 76;
+			Pierwiastek77.symbol = "Ir";
+			Pierwiastek77.nazwa = "Iryd";
+			Pierwiastek77.liczba_atomowa = 77;
+			Pierwiastek77.okres = 6;
+			Pierwiastek77.grupa = 9;
+			// 
+			// Pierwiastek78
+			// 
+			Pierwiastek78.Location = new System.Drawing.Point(948, 516);
+			Pierwiastek78.Name = "Pierwiastek78";
+			Pierwiastek78.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek78.TabIndex = 77;
+			Pierwiastek78.symbol = "Pt";
+			Pierwiastek78.nazwa = "Platyna";
+			Pierwiastek78.liczba_atomowa = 78;
+			Pierwiastek78.okres = 6;
+			Pierwiastek78.grupa = 10;
+			// 
+			// Pierwiastek79
+			// 
+			Pierwiastek79.Location = new System.Drawing.Point(1050, 516);
+			Pierwiastek79.Name = "Pierwiastek79";
+			Pierwiastek79.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek79.TabIndex = 78;
+			Pierwiastek79.symbol = "Au";
+			Pierwiastek79.nazwa = "Złoto";
+			Pierwiastek79.liczba_atomowa = 79;
+			Pierwiastek79.okres = 6;
+			Pierwiastek79.grupa = 11;
+			// 
+			// Pierwiastek80
+			// 
+			Pierwiastek80.Location = new System.Drawing.Point(1152, 516);
+			Pierwiastek80.Name = "Pierwiastek80";
+			Pierwiastek80.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek80.TabIndex = 79;
+			Pierwiastek80.symbol = "Hg";
+			Pierwiastek80.nazwa = "Rtęć";
+			Pierwiastek80.liczba_atomowa = 80;
+			Pierwiastek80.okres = 6;
+			Pierwiastek80.grupa = 12;
+			// 
+			// Pierwiastek81
+			// 
+			Pierwiastek81.Location = new System.Drawing.Point(1254, 516);
+			Pierwiastek81.Name = "Pierwiastek81";
+			Pierwiastek81.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek81.TabIndex = 80;
+			Pierwiastek81.symbol = "Tl";
+			Pierwiastek81.nazwa = "Tal";
+			Pierwiastek81.liczba_atomowa = 81;
+			Pierwiastek81.okres = 6;
+			Pierwiastek81.grupa = 13;
+			// 
+			// Pierwiastek82
+			// 
+			Pierwiastek82.Location = new System.Drawing.Point(1356, 516);
+			Pierwiastek82.Name = "Pierwiastek82";
+			Pierwiastek82.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek82.TabIndex = 81;
+			Pierwiastek82.symbol = "Pb";
+			Pierwiastek82.nazwa = "Ołów";
+			Pierwiastek82.liczba_atomowa = 82;
+			Pierwiastek82.okres = 6;
+			Pierwiastek82.grupa = 14;
+			// 
+			// Pierwiastek83
+			// 
+			Pierwiastek83.Location = new System.Drawing.Point(1458, 516);
+			Pierwiastek83.Name = "Pierwiastek83";
+			Pierwiastek83.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek83.TabIndex = 82;
+			Pierwiastek83.symbol = "Bi";
+			Pierwiastek83.nazwa = "Bizmut";
+			Pierwiastek83.liczba_atomowa = 83;
+			Pierwiastek83.okres = 6;
+			Pierwiastek83.grupa = 15;
+			// 
+			// Pierwiastek84
+			// 
+			Pierwiastek84.Location = new System.Drawing.Point(1560, 516);
+			Pierwiastek84.Name = "Pierwiastek84";
+			Pierwiastek84.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek84.TabIndex = 83;
+			Pierwiastek84.symbol = "Po";
+			Pierwiastek84.nazwa = "Polon";
+			Pierwiastek84.liczba_atomowa = 84;
+			Pierwiastek84.okres = 6;
+			Pierwiastek84.grupa = 16;
+			// 
+			// Pierwiastek85
+			// 
+			Pierwiastek85.Location = new System.Drawing.Point(1662, 516);
+			Pierwiastek85.Name = "Pierwiastek85";
+			Pierwiastek85.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek85.TabIndex = 84;
+			Pierwiastek85.symbol = "At";
+			Pierwiastek85.nazwa = "Astat";
+			Pierwiastek85.liczba_atomowa = 85;
+			Pierwiastek85.okres = 6;
+			Pierwiastek85.grupa = 17;
+			// 
+			// Pierwiastek86
+			// 
+			Pierwiastek86.Location = new System.Drawing.Point(1764, 516);
+			Pierwiastek86.Name = "Pierwiastek86";
+			Pierwiastek86.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek86.TabIndex = 85;
+			Pierwiastek86.symbol = "Rn";
+			Pierwiastek86.nazwa = "Radon";
+			Pierwiastek86.liczba_atomowa = 86;
+			Pierwiastek86.okres = 6;
+			Pierwiastek86.grupa = 18;
+			// 
+			// Pierwiastek87
+			// 
+			Pierwiastek87.Location = new System.Drawing.Point(30, 614);
+			Pierwiastek87.Name = "Pierwiastek87";
+			Pierwiastek87.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek87.TabIndex = 86;
+			Pierwiastek87.symbol = "Fr";
+			Pierwiastek87.nazwa = "Frans";
+			Pierwiastek87.liczba_atomowa = 87;
+			Pierwiastek87.okres = 7;
+			Pierwiastek87.grupa = 1;
+			// 
+			// Pierwiastek88
+			// 
+			Pierwiastek88.Location = new System.Drawing.Point(132, 614);
+			Pierwiastek88.Name = "Pierwiastek88";
+			Pierwiastek88.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek88.TabIndex = 87;
+			Pierwiastek88.symbol = "Ra";
+			Pierwiastek88.nazwa = "Rad";
+			Pierwiastek88.liczba_atomowa = 88;
+			Pierwiastek88.okres = 7;
+			Pierwiastek88.grupa = 2;
+			// 
+			// Pierwiastek89
+			// 
+			Pierwiastek89.Location = new System.Drawing.Point(234, 824);
+			Pierwiastek89.Name = "Pierwiastek89";
+			Pierwiastek89.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek89.TabIndex = 88;
+			Pierwiastek89.symbol = "Ac";
+			Pierwiastek89.nazwa = "Aktyn";
+			Pierwiastek89.liczba_atomowa = 89;
+			Pierwiastek89.okres = 7;
+			Pierwiastek89.grupa = 3;
+			// 
+			// Pierwiastek90
+			// 
+			Pierwiastek90.Location = new System.Drawing.Point(336, 824);
+			Pierwiastek90.Name = "Pierwiastek90";
+			Pierwiastek90.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek90.TabIndex = 89;
+			Pierwiastek90.symbol = "Th";
+			Pierwiastek90.nazwa = "Tor";
+			Pierwiastek90.liczba_atomowa = 90;
+			Pierwiastek90.okres = 7;
+			Pierwiastek90.grupa = 3;
+			// 
+			// Pierwiastek91
+			// 
+			Pierwiastek91.Location = new System.Drawing.Point(438, 824);
+			Pierwiastek91.Name = "Pierwiastek91";
+			Pierwiastek91.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek91.TabIndex = 90;
+			Pierwiastek91.symbol = "Pa";
+			Pierwiastek91.nazwa = "Protaktyn";
+			Pierwiastek91.liczba_atomowa = 91;
+			Pierwiastek91.okres = 7;
+			Pierwiastek91.grupa = 3;
+			// 
+			// Pierwiastek92
+			// 
+			Pierwiastek92.Location = new System.Drawing.Point(540, 824);
+			Pierwiastek92.Name = "Pierwiastek92";
+			Pierwiastek92.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek92.TabIndex = 91;
+			Pierwiastek92.symbol = "U";
+			Pierwiastek92.nazwa = "Uran";
+			Pierwiastek92.liczba_atomowa = 92;
+			Pierwiastek92.okres = 7;
+			Pierwiastek92.grupa = 3;
+			// 
+			// Pierwiastek93
+			// 
+			Pierwiastek93.Location = new System.Drawing.Point(642, 824);
+			Pierwiastek93.Name = "Pierwiastek93";
+			Pierwiastek93.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek93.TabIndex = 92;
+			Pierwiastek93.symbol = "Np";
+			Pierwiastek93.nazwa = "Neptun";
+			Pierwiastek93.liczba_atomowa = 93;
+			Pierwiastek93.okres = 7;
+			Pierwiastek93.grupa = 3;
+			// 
+			// Pierwiastek94
+			// 
+			Pierwiastek94.Location = new System.Drawing.Point(744, 824);
+			Pierwiastek94.Name = "Pierwiastek94";
+			Pierwiastek94.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek94.TabIndex = 93;
+			Pierwiastek94.symbol = "Pu";
+			Pierwiastek94.nazwa = "Pluton";
+			Pierwiastek94.liczba_atomowa = 94;
+			Pierwiastek94.okres = 7;
+			Pierwiastek94.grupa = 3;
+			// 
+			// Pierwiastek95
+			// 
+			Pierwiastek95.Location = new System.Drawing.Point(846, 824);
+			Pierwiastek95.Name = "Pierwiastek95";
+			Pierwiastek95.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek95.TabIndex = 94;
+			Pierwiastek95.symbol = "Am";
+			Pierwiastek95.nazwa = "Ameryk";
+			Pierwiastek95.liczba_atomowa = 95;
+			Pierwiastek95.okres = 7;
+			Pierwiastek95.grupa = 3;
+			// 
+			// Pierwiastek96
+			// 
+			Pierwiastek96.Location = new System.Drawing.Point(948, 824);
+			Pierwiastek96.Name = "Pierwiastek96";
+			Pierwiastek96.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek96.TabIndex = 95;
+			Pierwiastek96.symbol = "Cm";
+			Pierwiastek96.nazwa = "Kiur";
+			Pierwiastek96.liczba_atomowa = 96;
+			Pierwiastek96.okres = 7;
+			Pierwiastek96.grupa = 3;
+			// 
+			// Pierwiastek97
+			// 
+			Pierwiastek97.Location = new System.Drawing.Point(1050, 824);
+			Pierwiastek97.Name = "Pierwiastek97";
+			Pierwiastek97.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek97.TabIndex = 96;
+			Pierwiastek97.symbol = "Bk";
+			Pierwiastek97.nazwa = "Berkel";
+			Pierwiastek97.liczba_atomowa = 97;
+			Pierwiastek97.okres = 7;
+			Pierwiastek97.grupa = 3;
+			// 
+			// Pierwiastek98
+			// 
+			Pierwiastek98.Location = new System.Drawing.Point(1152, 824);
+			Pierwiastek98.Name = "Pierwiastek98";
+			Pierwiastek98.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek98.TabIndex = 97;
+			Pierwiastek98.symbol = "Cf";
+			Pierwiastek98.nazwa = "Kaliforn";
+			Pierwiastek98.liczba_atomowa = 98;
+			Pierwiastek98.okres = 7;
+			Pierwiastek98.grupa = 3;
+			// 
+			// Pierwiastek99
+			// 
+			Pierwiastek99.Location = new System.Drawing.Point(1254, 824);
+			Pierwiastek99.Name = "Pierwiastek99";
+			Pierwiastek99.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek99.TabIndex = 98;
+			Pierwiastek99.symbol = "Es";
+			Pierwiastek99.nazwa = "Einstein";
+			Pierwiastek99.liczba_atomowa = 99;
+			Pierwiastek99.okres = 7;
+			Pierwiastek99.grupa = 3;
+			// 
+			// Pierwiastek100
+			// 
+			Pierwiastek100.Location = new System.Drawing.Point(1356, 824);
+			Pierwiastek100.Name = "Pierwiastek100";
+			Pierwiastek100.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek100.TabIndex = 99;
+			Pierwiastek100.symbol = "Fm";
+			Pierwiastek100.nazwa = "Ferm";
+			Pierwiastek100.liczba_atomowa = 100;
+			Pierwiastek100.okres = 7;
+			Pierwiastek100.grupa = 3;
+			// 
+			// Pierwiastek101
+			// 
+			Pierwiastek101.Location = new System.Drawing.Point(1458, 824);
+			Pierwiastek101.Name = "Pierwiastek101";
+			Pierwiastek101.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek101.TabIndex = 100;
+			Pierwiastek101.symbol = "Md";
+			Pierwiastek101.nazwa = "Mendelew";
+			Pierwiastek101.liczba_atomowa = 101;
+			Pierwiastek101.okres = 7;
+			Pierwiastek101.grupa = 3;
+			// 
+			// Pierwiastek102
+			// 
+			Pierwiastek102.Location = new System.Drawing.Point(1560, 824);
+			Pierwiastek102.Name = "Pierwiastek102";
+			Pierwiastek102.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek102.TabIndex = 101;
+			Pierwiastek102.symbol = "No";
+			Pierwiastek102.nazwa = "Nobel";
+			Pierwiastek102.liczba_atomowa = 102;
+			Pierwiastek102.okres = 7;
+			Pierwiastek102.grupa = 3;
+			// 
+			// Pierwiastek103
+			// 
+			Pierwiastek103.Location = new System.Drawing.Point(1662, 824);
+			Pierwiastek103.Name = "Pierwiastek103";
+			Pierwiastek103.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek103.TabIndex = 102;
+			Pierwiastek103.symbol = "Lr";
+			Pierwiastek103.nazwa = "Lorens";
+			Pierwiastek103.liczba_atomowa = 103;
+			Pierwiastek103.okres = 7;
+			Pierwiastek103.grupa = 3;
+			// 
+			// Pierwiastek104
+			// 
+			Pierwiastek104.Location = new System.Drawing.Point(336, 614);
+			Pierwiastek104.Name = "Pierwiastek104";
+			Pierwiastek104.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek104.TabIndex = 103;
+			Pierwiastek104.symbol = "Rf";
+			Pierwiastek104.nazwa = "Rutherford";
+			Pierwiastek104.liczba_atomowa = 104;
+			Pierwiastek104.okres = 7;
+			Pierwiastek104.grupa = 4;
+			// 
+			// Pierwiastek105
+			// 
+			Pierwiastek105.Location = new System.Drawing.Point(438, 614);
+			Pierwiastek105.Name = "Pierwiastek105";
+			Pierwiastek105.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek105.TabIndex = 104;
+			Pierwiastek105.symbol = "Db";
+			Pierwiastek105.nazwa = "Dubn";
+			Pierwiastek105.liczba_atomowa = 105;
+			Pierwiastek105.okres = 7;
+			Pierwiastek105.grupa = 5;
+			// 
+			// Pierwiastek106
+			// 
+			Pierwiastek106.Location = new System.Drawing.Point(540, 614);
+			Pierwiastek106.Name = "Pierwiastek106";
+			Pierwiastek106.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek106.TabIndex = 105;
+			Pierwiastek106.symbol = "Sg";
+			Pierwiastek106.nazwa = "Seaborg";
+			Pierwiastek106.liczba_atomowa = 106;
+			Pierwiastek106.okres = 7;
+			Pierwiastek106.grupa = 6;
+			// 
+			// Pierwiastek107
+			// 
+			Pierwiastek107.Location = new System.Drawing.Point(642, 614);
+			Pierwiastek107.Name = "Pierwiastek107";
+			Pierwiastek107.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek107.TabIndex = 106;
+			Pierwiastek107.symbol = "Bh";
+			Pierwiastek107.nazwa = "Bohr";
+			Pierwiastek107.liczba_atomowa = 107;
+			Pierwiastek107.okres = 7;
+			Pierwiastek107.grupa = 7;
+			// 
+			// Pierwiastek108
+			// 
+			Pierwiastek108.Location = new System.Drawing.Point(744, 614);
+			Pierwiastek108.Name = "Pierwiastek108";
+			Pierwiastek108.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek108.TabIndex = 107;
+			Pierwiastek108.symbol = "Hs";
+			Pierwiastek108.nazwa = "Has";
+			Pierwiastek108.liczba_atomowa = 108;
+			Pierwiastek108.okres = 7;
+			Pierwiastek108.grupa = 8;
+			// 
+			// Pierwiastek109
+			// 
+			Pierwiastek109.Location = new System.Drawing.Point(846, 614);
+			Pierwiastek109.Name = "Pierwiastek109";
+			Pierwiastek109.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek109.TabIndex = 108;
+			Pierwiastek109.symbol = "Mt";
+			Pierwiastek109.nazwa = "Meitner";
+			Pierwiastek109.liczba_atomowa = 109;
+			Pierwiastek109.okres = 7;
+			Pierwiastek109.grupa = 9;
+			// 
+			// Pierwiastek110
+			// 
+			Pierwiastek110.Location = new System.Drawing.Point(948, 614);
+			Pierwiastek110.Name = "Pierwiastek110";
+			Pierwiastek110.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek110.TabIndex = 109;
+			Pierwiastek110.symbol = "Ds";
+			Pierwiastek110.nazwa = "Darmsztadt";
+			Pierwiastek110.liczba_atomowa = 110;
+			Pierwiastek110.okres = 7;
+			Pierwiastek110.grupa = 10;
+			// 
+			// Pierwiastek111
+			// 
+			Pierwiastek111.Location = new System.Drawing.Point(1050, 614);
+			Pierwiastek111.Name = "Pierwiastek111";
+			Pierwiastek111.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek111.TabIndex = 110;
+			Pierwiastek111.symbol = "Rg";
+			Pierwiastek111.nazwa = "Roentgen";
+			Pierwiastek111.liczba_atomowa = 111;
+			Pierwiastek111.okres = 7;
+			Pierwiastek111.grupa = 11;
+			// 
+			// Pierwiastek112
+			// 
+			Pierwiastek112.Location = new System.Drawing.Point(1152, 614);
+			Pierwiastek112.Name = "Pierwiastek112";
+			Pierwiastek112.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek112.TabIndex = 111;
+			Pierwiastek112.symbol = "Cn";
+			Pierwiastek112.nazwa = "Kopernik";
+			Pierwiastek112.liczba_atomowa = 112;
+			Pierwiastek112.okres = 7;
+			Pierwiastek112.grupa = 12;
+			// 
+			// Pierwiastek114
+			// 
+			Pierwiastek114.Location = new System.Drawing.Point(1356, 614);
+			Pierwiastek114.Name = "Pierwiastek114";
+			Pierwiastek114.Size = new System.Drawing.Size(100, 96);
+			Pierwiastek114.TabIndex = 112;
+			Pierwiastek114.symbol = "Fl";
+			Pierwiastek114.nazwa = "Flerow";
+			Pierwiastek114.liczba_atomowa = 114;
+			Pierwiastek114.okres = 7;
+			Pierwiastek114.grupa = 14;
+			// 
+			// Label1
+			// 
+			Label1.BackColor = System.Drawing.Color.White;
+			Label1.Location = new System.Drawing.Point(30, 4);
+			Label1.Name = "Label1";
+			Label1.Size = new System.Drawing.Size(100, 18);
+			Label1.TabIndex = 113;
+			Label1.Text = "1";
+			Label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label2
+			// 
+			Label2.BackColor = System.Drawing.Color.White;
+			Label2.Location = new System.Drawing.Point(132, 4);
+			Label2.Name = "Label2";
+			Label2.Size = new System.Drawing.Size(100, 18);
+			Label2.TabIndex = 114;
+			Label2.Text = "2";
+			Label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label3
+			// 
+			Label3.BackColor = System.Drawing.Color.White;
+			Label3.Location = new System.Drawing.Point(234, 4);
+			Label3.Name = "Label3";
+			Label3.Size = new System.Drawing.Size(100, 18);
+			Label3.TabIndex = 115;
+			Label3.Text = "3";
+			Label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label4
+			// 
+			Label4.BackColor = System.Drawing.Color.White;
+			Label4.Location = new System.Drawing.Point(336, 4);
+			Label4.Name = "Label4";
+			Label4.Size = new System.Drawing.Size(100, 18);
+			Label4.TabIndex = 116;
+			Label4.Text = "4";
+			Label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label5
+			// 
+			Label5.BackColor = System.Drawing.Color.White;
+			Label5.Location = new System.Drawing.Point(438, 4);
+			Label5.Name = "Label5";
+			Label5.Size = new System.Drawing.Size(100, 18);
+			Label5.TabIndex = 117;
+			Label5.Text = "5";
+			Label5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label6
+			// 
+			Label6.BackColor = System.Drawing.Color.White;
+			Label6.Location = new System.Drawing.Point(540, 4);
+			Label6.Name = "Label6";
+			Label6.Size = new System.Drawing.Size(100, 18);
+			Label6.TabIndex = 118;
+			Label6.Text = "6";
+			Label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label7
+			// 
+			Label7.BackColor = System.Drawing.Color.White;
+			Label7.Location = new System.Drawing.Point(642, 4);
+			Label7.Name = "Label7";
+			Label7.Size = new System.Drawing.Size(100, 18);
+			Label7.TabIndex = 119;
+			Label7.Text = "7";
+			Label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label8
+			// 
+			Label8.BackColor = System.Drawing.Color.White;
+			Label8.Location = new System.Drawing.Point(744, 4);
+			Label8.Name = "Label8";
+			Label8.Size = new System.Drawing.Size(100, 18);
+			Label8.TabIndex = 120;
+			Label8.Text = "8";
+			Label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label9
+			// 
+			Label9.BackColor = System.Drawing.Color.White;
+			Label9.Location = new System.Drawing.Point(846, 4);
+			Label9.Name = "Label9";
+			Label9.Size = new System.Drawing.Size(100, 18);
+			Label9.TabIndex = 121;
+			Label9.Text = "9";
+			Label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label10
+			// 
+			Label10.BackColor = System.Drawing.Color.White;
+			Label10.Location = new System.Drawing.Point(948, 4);
+			Label10.Name = "Label10";
+			Label10.Size = new System.Drawing.Size(100, 18);
+			Label10.TabIndex = 122;
+			Label10.Text = "10";
+			Label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label11
+			// 
+			Label11.BackColor = System.Drawing.Color.White;
+			Label11.Location = new System.Drawing.Point(1050, 4);
+			Label11.Name = "Label11";
+			Label11.Size = new System.Drawing.Size(100, 18);
+			Label11.TabIndex = 123;
+			Label11.Text = "11";
+			Label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label12
+			// 
+			Label12.BackColor = System.Drawing.Color.White;
+			Label12.Location = new System.Drawing.Point(1152, 4);
+			Label12.Name = "Label12";
+			Label12.Size = new System.Drawing.Size(100, 18);
+			Label12.TabIndex = 124;
+			Label12.Text = "12";
+			Label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label13
+			// 
+			Label13.BackColor = System.Drawing.Color.White;
+			Label13.Location = new System.Drawing.Point(4, 26);
+			Label13.Name = "Label13";
+			Label13.Size = new System.Drawing.Size(22, 96);
+			Label13.TabIndex = 125;
+			Label13.Text = "1";
+			Label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label14
+			// 
+			Label14.BackColor = System.Drawing.Color.White;
+			Label14.Location = new System.Drawing.Point(4, 124);
+			Label14.Name = "Label14";
+			Label14.Size = new System.Drawing.Size(22, 96);
+			Label14.TabIndex = 126;
+			Label14.Text = "2";
+			Label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label15
+			// 
+			Label15.BackColor = System.Drawing.Color.White;
+			Label15.Location = new System.Drawing.Point(4, 222);
+			Label15.Name = "Label15";
+			Label15.Size = new System.Drawing.Size(22, 96);
+			Label15.TabIndex = 127;
+			Label15.Text = "3";
+			Label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label16
+			// 
+			Label16.BackColor = System.Drawing.Color.White;
+			Label16.Location = new System.Drawing.Point(4, 320);
+			Label16.Name = "Label16";
+			Label16.Size = new System.Drawing.Size(22, 96);
+			Label16.TabIndex = 128;
+			Label16.Text = "4";
+			Label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label17
+			// 
+			Label17.BackColor = System.Drawing.Color.White;
+			Label17.Location = new System.Drawing.Point(1254, 4);
+			Label17.Name = "Label17";
+			Label17.Size = new System.Drawing.Size(100, 18);
+			Label17.TabIndex = 129;
+			Label17.Text = "13";
+			Label17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label18
+			// 
+			Label18.BackColor = System.Drawing.Color.White;
+			Label18.Location = new System.Drawing.Point(1356, 4);
+			Label18.Name = "Label18";
+			Label18.Size = new System.Drawing.Size(100, 18);
+			Label18.TabIndex = 130;
+			Label18.Text = "14";
+			Label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label19
+			// 
+			Label19.BackColor = System.Drawing.Color.White;
+			Label19.Location = new System.Drawing.Point(1458, 4);
+			Label19.Name = "Label19";
+			Label19.Size = new System.Drawing.Size(100, 18);
+			Label19.TabIndex = 131;
+			Label19.Text = "15";
+			Label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label20
+			// 
+			Label20.BackColor = System.Drawing.Color.White;
+			Label20.Location = new System.Drawing.Point(1560, 4);
+			Label20.Name = "Label20";
+			Label20.Size = new System.Drawing.Size(100, 18);
+			Label20.TabIndex = 132;
+			Label20.Text = "16";
+			Label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label21
+			// 
+			Label21.BackColor = System.Drawing.Color.White;
+			Label21.Location = new System.Drawing.Point(1662, 4);
+			Label21.Name = "Label21";
+			Label21.Size = new System.Drawing.Size(100, 18);
+			Label21.TabIndex = 133;
+			Label21.Text = "17";
+			Label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label22
+			// 
+			Label22.BackColor = System.Drawing.Color.White;
+			Label22.Location = new System.Drawing.Point(1764, 4);
+			Label22.Name = "Label22";
+			Label22.Size = new System.Drawing.Size(100, 18);
+			Label22.TabIndex = 134;
+			Label22.Text = "18";
+			Label22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label23
+			// 
+			Label23.BackColor = System.Drawing.Color.White;
+			Label23.Location = new System.Drawing.Point(4, 418);
+			Label23.Name = "Label23";
+			Label23.Size = new System.Drawing.Size(22, 96);
+			Label23.TabIndex = 135;
+			Label23.Text = "5";
+			Label23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label24
+			// 
+			Label24.BackColor = System.Drawing.Color.White;
+			Label24.Location = new System.Drawing.Point(4, 516);
+			Label24.Name = "Label24";
+			Label24.Size = new System.Drawing.Size(22, 96);
+			Label24.TabIndex = 136;
+			Label24.Text = "6";
+			Label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label25
+			// 
+			Label25.BackColor = System.Drawing.Color.White;
+			Label25.Location = new System.Drawing.Point(4, 614);
+			Label25.Name = "Label25";
+			Label25.Size = new System.Drawing.Size(22, 96);
+			Label25.TabIndex = 137;
+			Label25.Text = "7";
+			Label25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label26
+			// 
+			Label26.BackColor = System.Drawing.Color.White;
+			Label26.Location = new System.Drawing.Point(234, 516);
+			Label26.Name = "Label26";
+			Label26.Size = new System.Drawing.Size(100, 96);
+			Label26.TabIndex = 138;
+			Label26.Text = "57–71";
+			Label26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label27
+			// 
+			Label27.BackColor = System.Drawing.Color.White;
+			Label27.Location = new System.Drawing.Point(234, 614);
+			Label27.Name = "Label27";
+			Label27.Size = new System.Drawing.Size(100, 96);
+			Label27.TabIndex = 139;
+			Label27.Text = "89–103";
+			Label27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label29
+			// 
+			Label29.BackColor = System.Drawing.Color.White;
+			Label29.Location = new System.Drawing.Point(30, 726);
+			Label29.Name = "Label29";
+			Label29.Size = new System.Drawing.Size(202, 96);
+			Label29.TabIndex = 140;
+			Label29.Text = "Lantanowce";
+			Label29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label30
+			// 
+			Label30.BackColor = System.Drawing.Color.White;
+			Label30.Location = new System.Drawing.Point(30, 824);
+			Label30.Name = "Label30";
+			Label30.Size = new System.Drawing.Size(202, 96);
+			Label30.TabIndex = 141;
+			Label30.Text = "Aktynowce";
+			Label30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// GroupBox1
+			// 
+			GroupBox1.Controls.Add(przyklad);
+			GroupBox1.Controls.Add(Label35);
+			GroupBox1.Controls.Add(Label36);
+			GroupBox1.Controls.Add(Label37);
+			GroupBox1.Controls.Add(Label38);
+			GroupBox1.Controls.Add(Label40);
+			GroupBox1.Location = new System.Drawing.Point(234, 20);
+			GroupBox1.Name = "GroupBox1";
+			GroupBox1.Size = new System.Drawing.Size(300, 298);
+			GroupBox1.TabIndex = 142;
+			GroupBox1.TabStop = false;
+			GroupBox1.Text = "Przykład";
+			// 
+			// przyklad
+			// 
+			przyklad.Location = new System.Drawing.Point(12, 24);
+			przyklad.Name = "przyklad";
+			przyklad.Size = new System.Drawing.Size(100, 96);
+			przyklad.TabIndex = 143;
+			przyklad.symbol = "Fe";
+			przyklad.nazwa = "Żelazo";
+			przyklad.liczba_atomowa = 26;
+			przyklad.okres = 4;
+			przyklad.grupa = 8;
+			przyklad.stopnie_utleniania = new string[] { "ii", "iii" };
+			// 
+			// Label35
+			// 
+			Label35.AutoSize = true;
+			Label35.Location = new System.Drawing.Point(116, 24);
+			Label35.Name = "Label35";
+			Label35.TabIndex = 144;
+			Label35.Text = "← stopnie utleniania";
+			// 
+			// Label36
+			// 
+			Label36.AutoSize = true;
+			Label36.Location = new System.Drawing.Point(116, 44);
+			Label36.Name = "Label36";
+			Label36.TabIndex = 145;
+			Label36.Text = "← symbol";
+			// 
+			// Label37
+			// 
+			Label37.AutoSize = true;
+			Label37.Location = new System.Drawing.Point(116, 61);
+			Label37.Name = "Label37";
+			Label37.TabIndex = 146;
+			Label37.Text = "← liczba atomowa (z lewej)";
+			// 
+			// Label38
+			// 
+			Label38.AutoSize = true;
+			Label38.Location = new System.Drawing.Point(116, 79);
+			Label38.Name = "Label38";
+			Label38.TabIndex = 147;
+			Label38.Text = "← nazwa";
+			// 
+			// Label40
+			// 
+			Label40.AutoSize = true;
+			Label40.Location = new System.Drawing.Point(116, 99);
+			Label40.Name = "Label40";
+			Label40.TabIndex = 148;
+			Label40.Text = "← masa atomowa";
+			// 
+			// GroupBox2
+			// 
+			GroupBox2.Controls.Add(CheckBox1);
+			GroupBox2.Controls.Add(Button3);
+			GroupBox2.Controls.Add(Label28);
+			GroupBox2.Controls.Add(Label32);
+			GroupBox2.Controls.Add(Label33);
+			GroupBox2.Controls.Add(Label34);
+			GroupBox2.Controls.Add(Label39);
+			GroupBox2.Controls.Add(CheckBox2);
+			GroupBox2.Controls.Add(Label31);
+			GroupBox2.Controls.Add(TrackBar1);
+			GroupBox2.Controls.Add(CheckBox3);
+			GroupBox2.Controls.Add(CheckBox4);
+			GroupBox2.Controls.Add(CheckBox5);
+			GroupBox2.Controls.Add(CheckBox6);
+			GroupBox2.Location = new System.Drawing.Point(540, 20);
+			GroupBox2.Name = "GroupBox2";
+			GroupBox2.Size = new System.Drawing.Size(712, 298);
+			GroupBox2.TabIndex = 149;
+			GroupBox2.TabStop = false;
+			GroupBox2.Text = "Opcje";
+			// 
+			// CheckBox1
+			// 
+			CheckBox1.AutoSize = true;
+			CheckBox1.Checked = true;
+			CheckBox1.CheckState = System.Windows.Forms.CheckState.Checked;
+			CheckBox1.Location = new System.Drawing.Point(12, 24);
+			CheckBox1.Name = "CheckBox1";
+			CheckBox1.TabIndex = 150;
+			CheckBox1.Text = "Kolorowanie tła: właściwości metaliczne";
+			CheckBox1.UseVisualStyleBackColor = true;
+			// 
+			// Button3
+			// 
+			Button3.Location = new System.Drawing.Point(470, 20);
+			Button3.Name = "Button3";
+			Button3.Size = new System.Drawing.Size(230, 26);
+			Button3.TabIndex = 151;
+			Button3.Text = "Zmień kolorowanie tła...";
+			Button3.UseVisualStyleBackColor = true;
+			// 
+			// Label28
+			// 
+			Label28.AutoSize = true;
+			Label28.Location = new System.Drawing.Point(12, 54);
+			Label28.Name = "Label28";
+			Label28.TabIndex = 152;
+			Label28.Text = "Legenda kolorów tła:";
+			// 
+			// Label32
+			// 
+			Label32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			Label32.Location = new System.Drawing.Point(12, 72);
+			Label32.Name = "Label32";
+			Label32.Size = new System.Drawing.Size(168, 24);
+			Label32.TabIndex = 153;
+			Label32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label33
+			// 
+			Label33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			Label33.Location = new System.Drawing.Point(184, 72);
+			Label33.Name = "Label33";
+			Label33.Size = new System.Drawing.Size(168, 24);
+			Label33.TabIndex = 154;
+			Label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label34
+			// 
+			Label34.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			Label34.Location = new System.Drawing.Point(356, 72);
+			Label34.Name = "Label34";
+			Label34.Size = new System.Drawing.Size(168, 24);
+			Label34.TabIndex = 155;
+			Label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// Label39
+			// 
+			Label39.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			Label39.Location = new System.Drawing.Point(528, 72);
+			Label39.Name = "Label39";
+			Label39.Size = new System.Drawing.Size(168, 24);
+			Label39.TabIndex = 156;
+			Label39.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// CheckBox2
+			// 
+			CheckBox2.AutoSize = true;
+			CheckBox2.Location = new System.Drawing.Point(12, 108);
+			CheckBox2.Name = "CheckBox2";
+			CheckBox2.TabIndex = 157;
+			CheckBox2.Text = "Kolor symbolu: stan skupienia w wybranej temperaturze";
+			CheckBox2.UseVisualStyleBackColor = true;
+			// 
+			// Label31
+			// 
+			Label31.AutoSize = true;
+			Label31.Location = new System.Drawing.Point(12, 134);
+			Label31.Name = "Label31";
+			Label31.TabIndex = 158;
+			Label31.Text = "Temperatura (25 *C)";
+			// 
+			// TrackBar1
+			// 
+			TrackBar1.LargeChange = 100;
+			TrackBar1.Location = new System.Drawing.Point(12, 152);
+			TrackBar1.Name = "TrackBar1";
+			TrackBar1.Size = new System.Drawing.Size(688, 45);
+			TrackBar1.TabIndex = 159;
+			TrackBar1.Maximum = 6000;
+			TrackBar1.Minimum = -273;
+			TrackBar1.TickFrequency = 250;
+			TrackBar1.Value = 25;
+			// 
+			// CheckBox3
+			// 
+			CheckBox3.AutoSize = true;
+			CheckBox3.Location = new System.Drawing.Point(12, 210);
+			CheckBox3.Name = "CheckBox3";
+			CheckBox3.TabIndex = 160;
+			CheckBox3.Text = "Oznacz pierwiastki promieniotwórcze";
+			CheckBox3.UseVisualStyleBackColor = true;
+			// 
+			// CheckBox4
+			// 
+			CheckBox4.AutoSize = true;
+			CheckBox4.Location = new System.Drawing.Point(12, 240);
+			CheckBox4.Name = "CheckBox4";
+			CheckBox4.TabIndex = 161;
+			CheckBox4.Text = "Temperatury wrzenia i topnienia";
+			CheckBox4.UseVisualStyleBackColor = true;
+			// 
+			// CheckBox5
+			// 
+			CheckBox5.AutoSize = true;
+			CheckBox5.Location = new System.Drawing.Point(360, 210);
+			CheckBox5.Name = "CheckBox5";
+			CheckBox5.TabIndex = 162;
+			CheckBox5.Text = "Oznacz pierwiastki otrzymane sztucznie";
+			CheckBox5.UseVisualStyleBackColor = true;
+			// 
+			// CheckBox6
+			// 
+			CheckBox6.AutoSize = true;
+			CheckBox6.Location = new System.Drawing.Point(360, 240);
+			CheckBox6.Name = "CheckBox6";
+			CheckBox6.TabIndex = 163;
+			CheckBox6.Text = "Elektrony na powłokach K–Q";
+			CheckBox6.UseVisualStyleBackColor = true;
+			// 
+			// Button1
+			// 
+			Button1.Location = new System.Drawing.Point(1264, 40);
+			Button1.Name = "Button1";
+			Button1.Size = new System.Drawing.Size(230, 30);
+			Button1.TabIndex = 164;
+			Button1.Text = "Szukaj...";
+			Button1.UseVisualStyleBackColor = true;
+			// 
+			// Button2
+			// 
+			Button2.Location = new System.Drawing.Point(1504, 40);
+			Button2.Name = "Button2";
+			Button2.Size = new System.Drawing.Size(230, 30);
+			Button2.TabIndex = 165;
+			Button2.Text = "Wyczyść wyszukiwanie";
+			Button2.UseVisualStyleBackColor = true;
+			// 
+			// Form1
+			// 
+			AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			ClientSize = new System.Drawing.Size(1872, 928);
+			Controls.Add(Pierwiastek1);
+			Controls.Add(Pierwiastek2);
+			Controls.Add(Pierwiastek3);
+			Controls.Add(Pierwiastek4);
+			Controls.Add(Pierwiastek5);
+			Controls.Add(Pierwiastek6);
+			Controls.Add(Pierwiastek7);
+			Controls.Add(Pierwiastek8);
+			Controls.Add(Pierwiastek9);
+			Controls.Add(Pierwiastek10);
+			Controls.Add(Pierwiastek11);
+			Controls.Add(Pierwiastek12);
+			Controls.Add(Pierwiastek13);
+			Controls.Add(Pierwiastek14);
+			Controls.Add(Pierwiastek15);
+			Controls.Add(Pierwiastek16);
+			Controls.Add(Pierwiastek17);
+			Controls.Add(Pierwiastek18);
+			Controls.Add(Pierwiastek19);
+			Controls.Add(Pierwiastek20);
+			Controls.Add(Pierwiastek21);
+			Controls.Add(Pierwiastek22);
+			Controls.Add(Pierwiastek23);
+			Controls.Add(Pierwiastek24);
+			Controls.Add(Pierwiastek25);
+			Controls.Add(Pierwiastek26);
+			Controls.Add(Pierwiastek27);
+			Controls.Add(Pierwiastek28);
+			Controls.Add(Pierwiastek29);
+			Controls.Add(Pierwiastek30);
+			Controls.Add(Pierwiastek31);
+			Controls.Add(Pierwiastek32);
+			Controls.Add(Pierwiastek33);
+			Controls.Add(Pierwiastek34);
+			Controls.Add(Pierwiastek35);
+			Controls.Add(Pierwiastek36);
+			Controls.Add(Pierwiastek37);
+			Controls.Add(Pierwiastek38);
+			Controls.Add(Pierwiastek39);
+			Controls.Add(Pierwiastek40);
+			Controls.Add(Pierwiastek41);
+			Controls.Add(Pierwiastek42);
+			Controls.Add(Pierwiastek43);
+			Controls.Add(Pierwiastek44);
+			Controls.Add(Pierwiastek45);
+			Controls.Add(Pierwiastek46);
+			Controls.Add(Pierwiastek47);
+			Controls.Add(Pierwiastek48);
+			Controls.Add(Pierwiastek49);
+			Controls.Add(Pierwiastek50);
+			Controls.Add(Pierwiastek51);
+			Controls.Add(Pierwiastek52);
+			Controls.Add(Pierwiastek53);
+			Controls.Add(Pierwiastek54);
+			Controls.Add(Pierwiastek55);
+			Controls.Add(Pierwiastek56);
+			Controls.Add(Pierwiastek57);
+			Controls.Add(Pierwiastek58);
+			Controls.Add(Pierwiastek59);
+			Controls.Add(Pierwiastek60);
+			Controls.Add(Pierwiastek61);
+			Controls.Add(Pierwiastek62);
+			Controls.Add(Pierwiastek63);
+			Controls.Add(Pierwiastek64);
+			Controls.Add(Pierwiastek65);
+			Controls.Add(Pierwiastek66);
+			Controls.Add(Pierwiastek67);
+			Controls.Add(Pierwiastek68);
+			Controls.Add(Pierwiastek69);
+			Controls.Add(Pierwiastek70);
+			Controls.Add(Pierwiastek71);
+			Controls.Add(Pierwiastek72);
+			Controls.Add(Pierwiastek73);
+			Controls.Add(Pierwiastek74);
+			Controls.Add(Pierwiastek75);
+			Controls.Add(Pierwiastek76);
+			Controls.Add(Pierwiastek77);
+			Controls.Add(Pierwiastek78);
+			Controls.Add(Pierwiastek79);
+			Controls.Add(Pierwiastek80);
+			Controls.Add(Pierwiastek81);
+			Controls.Add(Pierwiastek82);
+			Controls.Add(Pierwiastek83);
+			Controls.Add(Pierwiastek84);
+			Controls.Add(Pierwiastek85);
+			Controls.Add(Pierwiastek86);
+			Controls.Add(Pierwiastek87);
+			Controls.Add(Pierwiastek88);
+			Controls.Add(Pierwiastek89);
+			Controls.Add(Pierwiastek90);
+			Controls.Add(Pierwiastek91);
+			Controls.Add(Pierwiastek92);
+			Controls.Add(Pierwiastek93);
+			Controls.Add(Pierwiastek94);
+			Controls.Add(Pierwiastek95);
+			Controls.Add(Pierwiastek96);
+			Controls.Add(Pierwiastek97);
+			Controls.Add(Pierwiastek98);
+			Controls.Add(Pierwiastek99);
+			Controls.Add(Pierwiastek100);
+			Controls.Add(Pierwiastek101);
+			Controls.Add(Pierwiastek102);
+			Controls.Add(Pierwiastek103);
+			Controls.Add(Pierwiastek104);
+			Controls.Add(Pierwiastek105);
+			Controls.Add(Pierwiastek106);
+			Controls.Add(Pierwiastek107);
+			Controls.Add(Pierwiastek108);
+			Controls.Add(Pierwiastek109);
+			Controls.Add(Pierwiastek110);
+			Controls.Add(Pierwiastek111);
+			Controls.Add(Pierwiastek112);
+			Controls.Add(Pierwiastek114);
+			Controls.Add(Label1);
+			Controls.Add(Label2);
+			Controls.Add(Label3);
+			Controls.Add(Label4);
+			Controls.Add(Label5);
+			Controls.Add(Label6);
+			Controls.Add(Label7);
+			Controls.Add(Label8);
+			Controls.Add(Label9);
+			Controls.Add(Label10);
+			Controls.Add(Label11);
+			Controls.Add(Label12);
+			Controls.Add(Label13);
+			Controls.Add(Label14);
+			Controls.Add(Label15);
+			Controls.Add(Label16);
+			Controls.Add(Label17);
+			Controls.Add(Label18);
+			Controls.Add(Label19);
+			Controls.Add(Label20);
+			Controls.Add(Label21);
+			Controls.Add(Label22);
+			Controls.Add(Label23);
+			Controls.Add(Label24);
+			Controls.Add(Label25);
+			Controls.Add(Label26);
+			Controls.Add(Label27);
+			Controls.Add(Label29);
+			Controls.Add(Label30);
+			Controls.Add(GroupBox1);
+			Controls.Add(GroupBox2);
+			Controls.Add(Button1);
+			Controls.Add(Button2);
+			Name = "Form1";
+			Text = "Układ okresowy pierwiastków";
+			GroupBox1.ResumeLayout(false);
+			GroupBox1.PerformLayout();
+			GroupBox2.ResumeLayout(false);
+			GroupBox2.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)TrackBar1).EndInit();
+			ResumeLayout(false);
+			PerformLayout();
+		}
+
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
 			Pierwiastek1.stopnie_utleniania = new string[] {

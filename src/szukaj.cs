@@ -52,9 +52,9 @@ namespace mendelejew
                         if (RadioButton9.Checked && new decimal(myCase.temp_wrzenia) > decimal.Subtract(NumericUpDown2.Value, new decimal(30)) && new decimal(myCase.temp_wrzenia) < decimal.Add(NumericUpDown2.Value, new decimal(30)) && ComboBox2.SelectedIndex == 0 || RadioButton9.Checked && myCase.temp_wrzenia > ((System.Convert.ToDouble(NumericUpDown2.Value) - 273.15) - 30d) && myCase.temp_wrzenia < ((System.Convert.ToDouble(NumericUpDown2.Value) - 273.15) + 30d) && ComboBox2.SelectedIndex == 1)
                             pasuje = true;
                     }
-                    // Elements typed as blad are excluded from the metallic-character filter. Any
+                    // Elements typed as nieokreslono are excluded from the metallic-character filter. Any
                     // ticked category that equals the element's type is a match.
-                    if (CheckBox4.Checked && myCase.typ_pierwiastka != pierwiastek.typ.blad)
+                    if (CheckBox4.Checked && myCase.typ_pierwiastka != pierwiastek.typ.nieokreslono)
                     {
                         if (CheckBox5.Checked && myCase.typ_pierwiastka == pierwiastek.typ.metal)
                             pasuje = true;
