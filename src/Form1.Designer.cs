@@ -189,8 +189,20 @@ namespace mendelejew
 			Pierwiastek1.symbol = "H";
 			Pierwiastek1.nazwa = "Wodór";
 			Pierwiastek1.liczba_atomowa = 1;
+			Pierwiastek1.masa_atomowa = 1.008d;
 			Pierwiastek1.okres = 1;
 			Pierwiastek1.grupa = 1;
+			Pierwiastek1.blok = 's';
+			Pierwiastek1.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek1.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek1.elektroujemnosc = 2.2d;
+			Pierwiastek1.temp_topnienia = -259;
+			Pierwiastek1.temp_wrzenia = -253;
+			Pierwiastek1.kiedy_odkryty = 1766;
+			Pierwiastek1.elektrony_walencyjne = 1;
+			Pierwiastek1.elektrony_powloka1 = 1;
+			Pierwiastek1.znaczenie_biologiczne = true;
+			Pierwiastek1.spektrum_widma = My.Resources.Resources.widmo_H;
 			// 
 			// Pierwiastek2
 			// 
@@ -201,8 +213,19 @@ namespace mendelejew
 			Pierwiastek2.symbol = "Li";
 			Pierwiastek2.nazwa = "Lit";
 			Pierwiastek2.liczba_atomowa = 3;
+			Pierwiastek2.masa_atomowa = 6.94d;
 			Pierwiastek2.okres = 2;
 			Pierwiastek2.grupa = 1;
+			Pierwiastek2.blok = 's';
+			Pierwiastek2.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek2.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek2.elektroujemnosc = 0.98d;
+			Pierwiastek2.temp_topnienia = 181;
+			Pierwiastek2.temp_wrzenia = 1342;
+			Pierwiastek2.kiedy_odkryty = 1817;
+			Pierwiastek2.elektrony_walencyjne = 1;
+			Pierwiastek2.elektrony_powloka1 = 2;
+			Pierwiastek2.elektrony_powloka2 = 1;
 			// 
 			// Pierwiastek3
 			// 
@@ -213,8 +236,19 @@ namespace mendelejew
 			Pierwiastek3.symbol = "Be";
 			Pierwiastek3.nazwa = "Beryl";
 			Pierwiastek3.liczba_atomowa = 4;
+			Pierwiastek3.masa_atomowa = 9.0122d;
 			Pierwiastek3.okres = 2;
 			Pierwiastek3.grupa = 2;
+			Pierwiastek3.blok = 's';
+			Pierwiastek3.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek3.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek3.elektroujemnosc = 1.57d;
+			Pierwiastek3.temp_topnienia = 1287;
+			Pierwiastek3.temp_wrzenia = 2469;
+			Pierwiastek3.kiedy_odkryty = 1798;
+			Pierwiastek3.elektrony_walencyjne = 2;
+			Pierwiastek3.elektrony_powloka1 = 2;
+			Pierwiastek3.elektrony_powloka2 = 2;
 			// 
 			// Pierwiastek4
 			// 
@@ -225,8 +259,22 @@ namespace mendelejew
 			Pierwiastek4.symbol = "Na";
 			Pierwiastek4.nazwa = "Sód";
 			Pierwiastek4.liczba_atomowa = 11;
+			Pierwiastek4.masa_atomowa = 22.99d;
 			Pierwiastek4.okres = 3;
 			Pierwiastek4.grupa = 1;
+			Pierwiastek4.blok = 's';
+			Pierwiastek4.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek4.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek4.elektroujemnosc = 0.93d;
+			Pierwiastek4.temp_topnienia = 98;
+			Pierwiastek4.temp_wrzenia = 883;
+			Pierwiastek4.kiedy_odkryty = 1807;
+			Pierwiastek4.elektrony_walencyjne = 1;
+			Pierwiastek4.elektrony_powloka1 = 2;
+			Pierwiastek4.elektrony_powloka2 = 8;
+			Pierwiastek4.elektrony_powloka3 = 1;
+			Pierwiastek4.znaczenie_biologiczne = true;
+			Pierwiastek4.spektrum_widma = My.Resources.Resources.widmo_Na;
 			// 
 			// Pierwiastek5
 			// 
@@ -237,8 +285,21 @@ namespace mendelejew
 			Pierwiastek5.symbol = "Mg";
 			Pierwiastek5.nazwa = "Magnez";
 			Pierwiastek5.liczba_atomowa = 12;
+			Pierwiastek5.masa_atomowa = 24.305d;
 			Pierwiastek5.okres = 3;
 			Pierwiastek5.grupa = 2;
+			Pierwiastek5.blok = 's';
+			Pierwiastek5.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek5.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek5.elektroujemnosc = 1.31d;
+			Pierwiastek5.temp_topnienia = 650;
+			Pierwiastek5.temp_wrzenia = 1090;
+			Pierwiastek5.kiedy_odkryty = 1755;
+			Pierwiastek5.elektrony_walencyjne = 2;
+			Pierwiastek5.elektrony_powloka1 = 2;
+			Pierwiastek5.elektrony_powloka2 = 8;
+			Pierwiastek5.elektrony_powloka3 = 2;
+			Pierwiastek5.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek6
 			// 
@@ -249,8 +310,22 @@ namespace mendelejew
 			Pierwiastek6.symbol = "K";
 			Pierwiastek6.nazwa = "Potas";
 			Pierwiastek6.liczba_atomowa = 19;
+			Pierwiastek6.masa_atomowa = 39.098d;
 			Pierwiastek6.okres = 4;
 			Pierwiastek6.grupa = 1;
+			Pierwiastek6.blok = 's';
+			Pierwiastek6.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek6.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek6.elektroujemnosc = 0.82d;
+			Pierwiastek6.temp_topnienia = 63;
+			Pierwiastek6.temp_wrzenia = 759;
+			Pierwiastek6.kiedy_odkryty = 1807;
+			Pierwiastek6.elektrony_walencyjne = 1;
+			Pierwiastek6.elektrony_powloka1 = 2;
+			Pierwiastek6.elektrony_powloka2 = 8;
+			Pierwiastek6.elektrony_powloka3 = 8;
+			Pierwiastek6.elektrony_powloka4 = 1;
+			Pierwiastek6.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek7
 			// 
@@ -261,8 +336,22 @@ namespace mendelejew
 			Pierwiastek7.symbol = "Ca";
 			Pierwiastek7.nazwa = "Wapń";
 			Pierwiastek7.liczba_atomowa = 20;
+			Pierwiastek7.masa_atomowa = 40.078d;
 			Pierwiastek7.okres = 4;
 			Pierwiastek7.grupa = 2;
+			Pierwiastek7.blok = 's';
+			Pierwiastek7.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek7.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek7.elektroujemnosc = 1d;
+			Pierwiastek7.temp_topnienia = 842;
+			Pierwiastek7.temp_wrzenia = 1484;
+			Pierwiastek7.kiedy_odkryty = 1808;
+			Pierwiastek7.elektrony_walencyjne = 2;
+			Pierwiastek7.elektrony_powloka1 = 2;
+			Pierwiastek7.elektrony_powloka2 = 8;
+			Pierwiastek7.elektrony_powloka3 = 8;
+			Pierwiastek7.elektrony_powloka4 = 2;
+			Pierwiastek7.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek8
 			// 
@@ -273,8 +362,21 @@ namespace mendelejew
 			Pierwiastek8.symbol = "Sc";
 			Pierwiastek8.nazwa = "Skand";
 			Pierwiastek8.liczba_atomowa = 21;
+			Pierwiastek8.masa_atomowa = 44.956d;
 			Pierwiastek8.okres = 4;
 			Pierwiastek8.grupa = 3;
+			Pierwiastek8.blok = 'd';
+			Pierwiastek8.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek8.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek8.elektroujemnosc = 1.36d;
+			Pierwiastek8.temp_topnienia = 1541;
+			Pierwiastek8.temp_wrzenia = 2836;
+			Pierwiastek8.kiedy_odkryty = 1879;
+			Pierwiastek8.elektrony_walencyjne = 3;
+			Pierwiastek8.elektrony_powloka1 = 2;
+			Pierwiastek8.elektrony_powloka2 = 8;
+			Pierwiastek8.elektrony_powloka3 = 9;
+			Pierwiastek8.elektrony_powloka4 = 2;
 			// 
 			// Pierwiastek9
 			// 
@@ -285,8 +387,21 @@ namespace mendelejew
 			Pierwiastek9.symbol = "Ti";
 			Pierwiastek9.nazwa = "Tytan";
 			Pierwiastek9.liczba_atomowa = 22;
+			Pierwiastek9.masa_atomowa = 47.867d;
 			Pierwiastek9.okres = 4;
 			Pierwiastek9.grupa = 4;
+			Pierwiastek9.blok = 'd';
+			Pierwiastek9.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek9.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek9.elektroujemnosc = 1.54d;
+			Pierwiastek9.temp_topnienia = 1668;
+			Pierwiastek9.temp_wrzenia = 3287;
+			Pierwiastek9.kiedy_odkryty = 1791;
+			Pierwiastek9.elektrony_walencyjne = 4;
+			Pierwiastek9.elektrony_powloka1 = 2;
+			Pierwiastek9.elektrony_powloka2 = 8;
+			Pierwiastek9.elektrony_powloka3 = 10;
+			Pierwiastek9.elektrony_powloka4 = 2;
 			// 
 			// Pierwiastek10
 			// 
@@ -297,8 +412,21 @@ namespace mendelejew
 			Pierwiastek10.symbol = "V";
 			Pierwiastek10.nazwa = "Wanad";
 			Pierwiastek10.liczba_atomowa = 23;
+			Pierwiastek10.masa_atomowa = 50.942d;
 			Pierwiastek10.okres = 4;
 			Pierwiastek10.grupa = 5;
+			Pierwiastek10.blok = 'd';
+			Pierwiastek10.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek10.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek10.elektroujemnosc = 1.63d;
+			Pierwiastek10.temp_topnienia = 1910;
+			Pierwiastek10.temp_wrzenia = 3407;
+			Pierwiastek10.kiedy_odkryty = 1801;
+			Pierwiastek10.elektrony_walencyjne = 5;
+			Pierwiastek10.elektrony_powloka1 = 2;
+			Pierwiastek10.elektrony_powloka2 = 8;
+			Pierwiastek10.elektrony_powloka3 = 11;
+			Pierwiastek10.elektrony_powloka4 = 2;
 			// 
 			// Pierwiastek11
 			// 
@@ -309,8 +437,22 @@ namespace mendelejew
 			Pierwiastek11.symbol = "Cr";
 			Pierwiastek11.nazwa = "Chrom";
 			Pierwiastek11.liczba_atomowa = 24;
+			Pierwiastek11.masa_atomowa = 51.996d;
 			Pierwiastek11.okres = 4;
 			Pierwiastek11.grupa = 6;
+			Pierwiastek11.blok = 'd';
+			Pierwiastek11.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek11.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek11.elektroujemnosc = 1.66d;
+			Pierwiastek11.temp_topnienia = 1907;
+			Pierwiastek11.temp_wrzenia = 2671;
+			Pierwiastek11.kiedy_odkryty = 1797;
+			Pierwiastek11.elektrony_walencyjne = 6;
+			Pierwiastek11.elektrony_powloka1 = 2;
+			Pierwiastek11.elektrony_powloka2 = 8;
+			Pierwiastek11.elektrony_powloka3 = 13;
+			Pierwiastek11.elektrony_powloka4 = 1;
+			Pierwiastek11.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek12
 			// 
@@ -321,8 +463,22 @@ namespace mendelejew
 			Pierwiastek12.symbol = "Mn";
 			Pierwiastek12.nazwa = "Mangan";
 			Pierwiastek12.liczba_atomowa = 25;
+			Pierwiastek12.masa_atomowa = 54.938d;
 			Pierwiastek12.okres = 4;
 			Pierwiastek12.grupa = 7;
+			Pierwiastek12.blok = 'd';
+			Pierwiastek12.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek12.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek12.elektroujemnosc = 1.55d;
+			Pierwiastek12.temp_topnienia = 1246;
+			Pierwiastek12.temp_wrzenia = 2061;
+			Pierwiastek12.kiedy_odkryty = 1774;
+			Pierwiastek12.elektrony_walencyjne = 7;
+			Pierwiastek12.elektrony_powloka1 = 2;
+			Pierwiastek12.elektrony_powloka2 = 8;
+			Pierwiastek12.elektrony_powloka3 = 13;
+			Pierwiastek12.elektrony_powloka4 = 2;
+			Pierwiastek12.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek13
 			// 
@@ -333,8 +489,22 @@ namespace mendelejew
 			Pierwiastek13.symbol = "Fe";
 			Pierwiastek13.nazwa = "Żelazo";
 			Pierwiastek13.liczba_atomowa = 26;
+			Pierwiastek13.masa_atomowa = 55.845d;
 			Pierwiastek13.okres = 4;
 			Pierwiastek13.grupa = 8;
+			Pierwiastek13.blok = 'd';
+			Pierwiastek13.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek13.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek13.elektroujemnosc = 1.83d;
+			Pierwiastek13.temp_topnienia = 1538;
+			Pierwiastek13.temp_wrzenia = 2861;
+			Pierwiastek13.kiedy_odkryty = 10000;
+			Pierwiastek13.elektrony_walencyjne = 8;
+			Pierwiastek13.elektrony_powloka1 = 2;
+			Pierwiastek13.elektrony_powloka2 = 8;
+			Pierwiastek13.elektrony_powloka3 = 14;
+			Pierwiastek13.elektrony_powloka4 = 2;
+			Pierwiastek13.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek14
 			// 
@@ -345,8 +515,22 @@ namespace mendelejew
 			Pierwiastek14.symbol = "Co";
 			Pierwiastek14.nazwa = "Kobalt";
 			Pierwiastek14.liczba_atomowa = 27;
+			Pierwiastek14.masa_atomowa = 58.933d;
 			Pierwiastek14.okres = 4;
 			Pierwiastek14.grupa = 9;
+			Pierwiastek14.blok = 'd';
+			Pierwiastek14.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek14.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek14.elektroujemnosc = 1.88d;
+			Pierwiastek14.temp_topnienia = 1495;
+			Pierwiastek14.temp_wrzenia = 2927;
+			Pierwiastek14.kiedy_odkryty = 1735;
+			Pierwiastek14.elektrony_walencyjne = 9;
+			Pierwiastek14.elektrony_powloka1 = 2;
+			Pierwiastek14.elektrony_powloka2 = 8;
+			Pierwiastek14.elektrony_powloka3 = 15;
+			Pierwiastek14.elektrony_powloka4 = 2;
+			Pierwiastek14.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek15
 			// 
@@ -357,8 +541,22 @@ namespace mendelejew
 			Pierwiastek15.symbol = "Ni";
 			Pierwiastek15.nazwa = "Nikiel";
 			Pierwiastek15.liczba_atomowa = 28;
+			Pierwiastek15.masa_atomowa = 58.693d;
 			Pierwiastek15.okres = 4;
 			Pierwiastek15.grupa = 10;
+			Pierwiastek15.blok = 'd';
+			Pierwiastek15.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek15.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek15.elektroujemnosc = 1.91d;
+			Pierwiastek15.temp_topnienia = 1455;
+			Pierwiastek15.temp_wrzenia = 2913;
+			Pierwiastek15.kiedy_odkryty = 1751;
+			Pierwiastek15.elektrony_walencyjne = 10;
+			Pierwiastek15.elektrony_powloka1 = 2;
+			Pierwiastek15.elektrony_powloka2 = 8;
+			Pierwiastek15.elektrony_powloka3 = 16;
+			Pierwiastek15.elektrony_powloka4 = 2;
+			Pierwiastek15.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek16
 			// 
@@ -369,8 +567,22 @@ namespace mendelejew
 			Pierwiastek16.symbol = "Cu";
 			Pierwiastek16.nazwa = "Miedź";
 			Pierwiastek16.liczba_atomowa = 29;
+			Pierwiastek16.masa_atomowa = 63.546d;
 			Pierwiastek16.okres = 4;
 			Pierwiastek16.grupa = 11;
+			Pierwiastek16.blok = 'd';
+			Pierwiastek16.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek16.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek16.elektroujemnosc = 1.9d;
+			Pierwiastek16.temp_topnienia = 1085;
+			Pierwiastek16.temp_wrzenia = 2562;
+			Pierwiastek16.kiedy_odkryty = 10000;
+			Pierwiastek16.elektrony_walencyjne = 11;
+			Pierwiastek16.elektrony_powloka1 = 2;
+			Pierwiastek16.elektrony_powloka2 = 8;
+			Pierwiastek16.elektrony_powloka3 = 18;
+			Pierwiastek16.elektrony_powloka4 = 1;
+			Pierwiastek16.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek17
 			// 
@@ -381,8 +593,22 @@ namespace mendelejew
 			Pierwiastek17.symbol = "Zn";
 			Pierwiastek17.nazwa = "Cynk";
 			Pierwiastek17.liczba_atomowa = 30;
+			Pierwiastek17.masa_atomowa = 65.38d;
 			Pierwiastek17.okres = 4;
 			Pierwiastek17.grupa = 12;
+			Pierwiastek17.blok = 'd';
+			Pierwiastek17.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek17.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek17.elektroujemnosc = 1.65d;
+			Pierwiastek17.temp_topnienia = 420;
+			Pierwiastek17.temp_wrzenia = 907;
+			Pierwiastek17.kiedy_odkryty = 1746;
+			Pierwiastek17.elektrony_walencyjne = 12;
+			Pierwiastek17.elektrony_powloka1 = 2;
+			Pierwiastek17.elektrony_powloka2 = 8;
+			Pierwiastek17.elektrony_powloka3 = 18;
+			Pierwiastek17.elektrony_powloka4 = 2;
+			Pierwiastek17.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek18
 			// 
@@ -393,8 +619,21 @@ namespace mendelejew
 			Pierwiastek18.symbol = "Ga";
 			Pierwiastek18.nazwa = "Gal";
 			Pierwiastek18.liczba_atomowa = 31;
+			Pierwiastek18.masa_atomowa = 69.723d;
 			Pierwiastek18.okres = 4;
 			Pierwiastek18.grupa = 13;
+			Pierwiastek18.blok = 'p';
+			Pierwiastek18.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek18.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek18.elektroujemnosc = 1.81d;
+			Pierwiastek18.temp_topnienia = 30;
+			Pierwiastek18.temp_wrzenia = 2204;
+			Pierwiastek18.kiedy_odkryty = 1875;
+			Pierwiastek18.elektrony_walencyjne = 3;
+			Pierwiastek18.elektrony_powloka1 = 2;
+			Pierwiastek18.elektrony_powloka2 = 8;
+			Pierwiastek18.elektrony_powloka3 = 18;
+			Pierwiastek18.elektrony_powloka4 = 3;
 			// 
 			// Pierwiastek19
 			// 
@@ -405,8 +644,22 @@ namespace mendelejew
 			Pierwiastek19.symbol = "Ge";
 			Pierwiastek19.nazwa = "German";
 			Pierwiastek19.liczba_atomowa = 32;
+			Pierwiastek19.masa_atomowa = 72.63d;
 			Pierwiastek19.okres = 4;
 			Pierwiastek19.grupa = 14;
+			Pierwiastek19.blok = 'p';
+			Pierwiastek19.typ_pierwiastka = pierwiastek.typ.polmetal;
+			Pierwiastek19.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek19.elektroujemnosc = 2.01d;
+			Pierwiastek19.temp_topnienia = 938;
+			Pierwiastek19.temp_wrzenia = 2833;
+			Pierwiastek19.kiedy_odkryty = 1886;
+			Pierwiastek19.elektrony_walencyjne = 4;
+			Pierwiastek19.elektrony_powloka1 = 2;
+			Pierwiastek19.elektrony_powloka2 = 8;
+			Pierwiastek19.elektrony_powloka3 = 18;
+			Pierwiastek19.elektrony_powloka4 = 4;
+			Pierwiastek19.pasmo_wzbronione = 0.67d;
 			// 
 			// Pierwiastek20
 			// 
@@ -417,8 +670,21 @@ namespace mendelejew
 			Pierwiastek20.symbol = "As";
 			Pierwiastek20.nazwa = "Arsen";
 			Pierwiastek20.liczba_atomowa = 33;
+			Pierwiastek20.masa_atomowa = 74.922d;
 			Pierwiastek20.okres = 4;
 			Pierwiastek20.grupa = 15;
+			Pierwiastek20.blok = 'p';
+			Pierwiastek20.typ_pierwiastka = pierwiastek.typ.polmetal;
+			Pierwiastek20.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek20.elektroujemnosc = 2.18d;
+			Pierwiastek20.temp_topnienia = 817;
+			Pierwiastek20.temp_wrzenia = 614;
+			Pierwiastek20.kiedy_odkryty = 1250;
+			Pierwiastek20.elektrony_walencyjne = 5;
+			Pierwiastek20.elektrony_powloka1 = 2;
+			Pierwiastek20.elektrony_powloka2 = 8;
+			Pierwiastek20.elektrony_powloka3 = 18;
+			Pierwiastek20.elektrony_powloka4 = 5;
 			// 
 			// Pierwiastek21
 			// 
@@ -429,8 +695,23 @@ namespace mendelejew
 			Pierwiastek21.symbol = "Se";
 			Pierwiastek21.nazwa = "Selen";
 			Pierwiastek21.liczba_atomowa = 34;
+			Pierwiastek21.masa_atomowa = 78.971d;
 			Pierwiastek21.okres = 4;
 			Pierwiastek21.grupa = 16;
+			Pierwiastek21.blok = 'p';
+			Pierwiastek21.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek21.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek21.elektroujemnosc = 2.55d;
+			Pierwiastek21.temp_topnienia = 221;
+			Pierwiastek21.temp_wrzenia = 685;
+			Pierwiastek21.kiedy_odkryty = 1817;
+			Pierwiastek21.elektrony_walencyjne = 6;
+			Pierwiastek21.elektrony_powloka1 = 2;
+			Pierwiastek21.elektrony_powloka2 = 8;
+			Pierwiastek21.elektrony_powloka3 = 18;
+			Pierwiastek21.elektrony_powloka4 = 6;
+			Pierwiastek21.znaczenie_biologiczne = true;
+			Pierwiastek21.pasmo_wzbronione = 1.74d;
 			// 
 			// Pierwiastek22
 			// 
@@ -441,8 +722,21 @@ namespace mendelejew
 			Pierwiastek22.symbol = "Br";
 			Pierwiastek22.nazwa = "Brom";
 			Pierwiastek22.liczba_atomowa = 35;
+			Pierwiastek22.masa_atomowa = 79.904d;
 			Pierwiastek22.okres = 4;
 			Pierwiastek22.grupa = 17;
+			Pierwiastek22.blok = 'p';
+			Pierwiastek22.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek22.stan_skupienia = pierwiastek.stany_skupienia.ciecz;
+			Pierwiastek22.elektroujemnosc = 2.96d;
+			Pierwiastek22.temp_topnienia = -7;
+			Pierwiastek22.temp_wrzenia = 59;
+			Pierwiastek22.kiedy_odkryty = 1826;
+			Pierwiastek22.elektrony_walencyjne = 7;
+			Pierwiastek22.elektrony_powloka1 = 2;
+			Pierwiastek22.elektrony_powloka2 = 8;
+			Pierwiastek22.elektrony_powloka3 = 18;
+			Pierwiastek22.elektrony_powloka4 = 7;
 			// 
 			// Pierwiastek23
 			// 
@@ -453,8 +747,21 @@ namespace mendelejew
 			Pierwiastek23.symbol = "Kr";
 			Pierwiastek23.nazwa = "Krypton";
 			Pierwiastek23.liczba_atomowa = 36;
+			Pierwiastek23.masa_atomowa = 83.798d;
 			Pierwiastek23.okres = 4;
 			Pierwiastek23.grupa = 18;
+			Pierwiastek23.blok = 'p';
+			Pierwiastek23.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek23.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek23.elektroujemnosc = 3d;
+			Pierwiastek23.temp_topnienia = -157;
+			Pierwiastek23.temp_wrzenia = -153;
+			Pierwiastek23.kiedy_odkryty = 1898;
+			Pierwiastek23.elektrony_walencyjne = 8;
+			Pierwiastek23.elektrony_powloka1 = 2;
+			Pierwiastek23.elektrony_powloka2 = 8;
+			Pierwiastek23.elektrony_powloka3 = 18;
+			Pierwiastek23.elektrony_powloka4 = 8;
 			// 
 			// Pierwiastek24
 			// 
@@ -465,8 +772,20 @@ namespace mendelejew
 			Pierwiastek24.symbol = "Al";
 			Pierwiastek24.nazwa = "Glin";
 			Pierwiastek24.liczba_atomowa = 13;
+			Pierwiastek24.masa_atomowa = 26.982d;
 			Pierwiastek24.okres = 3;
 			Pierwiastek24.grupa = 13;
+			Pierwiastek24.blok = 'p';
+			Pierwiastek24.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek24.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek24.elektroujemnosc = 1.61d;
+			Pierwiastek24.temp_topnienia = 660;
+			Pierwiastek24.temp_wrzenia = 2519;
+			Pierwiastek24.kiedy_odkryty = 1825;
+			Pierwiastek24.elektrony_walencyjne = 3;
+			Pierwiastek24.elektrony_powloka1 = 2;
+			Pierwiastek24.elektrony_powloka2 = 8;
+			Pierwiastek24.elektrony_powloka3 = 3;
 			// 
 			// Pierwiastek25
 			// 
@@ -477,8 +796,21 @@ namespace mendelejew
 			Pierwiastek25.symbol = "Si";
 			Pierwiastek25.nazwa = "Krzem";
 			Pierwiastek25.liczba_atomowa = 14;
+			Pierwiastek25.masa_atomowa = 28.085d;
 			Pierwiastek25.okres = 3;
 			Pierwiastek25.grupa = 14;
+			Pierwiastek25.blok = 'p';
+			Pierwiastek25.typ_pierwiastka = pierwiastek.typ.polmetal;
+			Pierwiastek25.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek25.elektroujemnosc = 1.9d;
+			Pierwiastek25.temp_topnienia = 1414;
+			Pierwiastek25.temp_wrzenia = 3265;
+			Pierwiastek25.kiedy_odkryty = 1824;
+			Pierwiastek25.elektrony_walencyjne = 4;
+			Pierwiastek25.elektrony_powloka1 = 2;
+			Pierwiastek25.elektrony_powloka2 = 8;
+			Pierwiastek25.elektrony_powloka3 = 4;
+			Pierwiastek25.pasmo_wzbronione = 1.12d;
 			// 
 			// Pierwiastek26
 			// 
@@ -489,8 +821,21 @@ namespace mendelejew
 			Pierwiastek26.symbol = "P";
 			Pierwiastek26.nazwa = "Fosfor";
 			Pierwiastek26.liczba_atomowa = 15;
+			Pierwiastek26.masa_atomowa = 30.974d;
 			Pierwiastek26.okres = 3;
 			Pierwiastek26.grupa = 15;
+			Pierwiastek26.blok = 'p';
+			Pierwiastek26.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek26.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek26.elektroujemnosc = 2.19d;
+			Pierwiastek26.temp_topnienia = 44;
+			Pierwiastek26.temp_wrzenia = 280;
+			Pierwiastek26.kiedy_odkryty = 1669;
+			Pierwiastek26.elektrony_walencyjne = 5;
+			Pierwiastek26.elektrony_powloka1 = 2;
+			Pierwiastek26.elektrony_powloka2 = 8;
+			Pierwiastek26.elektrony_powloka3 = 5;
+			Pierwiastek26.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek27
 			// 
@@ -501,8 +846,21 @@ namespace mendelejew
 			Pierwiastek27.symbol = "S";
 			Pierwiastek27.nazwa = "Siarka";
 			Pierwiastek27.liczba_atomowa = 16;
+			Pierwiastek27.masa_atomowa = 32.06d;
 			Pierwiastek27.okres = 3;
 			Pierwiastek27.grupa = 16;
+			Pierwiastek27.blok = 'p';
+			Pierwiastek27.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek27.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek27.elektroujemnosc = 2.58d;
+			Pierwiastek27.temp_topnienia = 115;
+			Pierwiastek27.temp_wrzenia = 445;
+			Pierwiastek27.kiedy_odkryty = 10000;
+			Pierwiastek27.elektrony_walencyjne = 6;
+			Pierwiastek27.elektrony_powloka1 = 2;
+			Pierwiastek27.elektrony_powloka2 = 8;
+			Pierwiastek27.elektrony_powloka3 = 6;
+			Pierwiastek27.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek28
 			// 
@@ -513,8 +871,21 @@ namespace mendelejew
 			Pierwiastek28.symbol = "Cl";
 			Pierwiastek28.nazwa = "Chlor";
 			Pierwiastek28.liczba_atomowa = 17;
+			Pierwiastek28.masa_atomowa = 35.45d;
 			Pierwiastek28.okres = 3;
 			Pierwiastek28.grupa = 17;
+			Pierwiastek28.blok = 'p';
+			Pierwiastek28.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek28.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek28.elektroujemnosc = 3.16d;
+			Pierwiastek28.temp_topnienia = -102;
+			Pierwiastek28.temp_wrzenia = -34;
+			Pierwiastek28.kiedy_odkryty = 1774;
+			Pierwiastek28.elektrony_walencyjne = 7;
+			Pierwiastek28.elektrony_powloka1 = 2;
+			Pierwiastek28.elektrony_powloka2 = 8;
+			Pierwiastek28.elektrony_powloka3 = 7;
+			Pierwiastek28.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek29
 			// 
@@ -525,8 +896,19 @@ namespace mendelejew
 			Pierwiastek29.symbol = "Ar";
 			Pierwiastek29.nazwa = "Argon";
 			Pierwiastek29.liczba_atomowa = 18;
+			Pierwiastek29.masa_atomowa = 39.948d;
 			Pierwiastek29.okres = 3;
 			Pierwiastek29.grupa = 18;
+			Pierwiastek29.blok = 'p';
+			Pierwiastek29.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek29.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek29.temp_topnienia = -189;
+			Pierwiastek29.temp_wrzenia = -186;
+			Pierwiastek29.kiedy_odkryty = 1894;
+			Pierwiastek29.elektrony_walencyjne = 8;
+			Pierwiastek29.elektrony_powloka1 = 2;
+			Pierwiastek29.elektrony_powloka2 = 8;
+			Pierwiastek29.elektrony_powloka3 = 8;
 			// 
 			// Pierwiastek30
 			// 
@@ -537,8 +919,21 @@ namespace mendelejew
 			Pierwiastek30.symbol = "B";
 			Pierwiastek30.nazwa = "Bor";
 			Pierwiastek30.liczba_atomowa = 5;
+			Pierwiastek30.masa_atomowa = 10.81d;
 			Pierwiastek30.okres = 2;
 			Pierwiastek30.grupa = 13;
+			Pierwiastek30.blok = 'p';
+			Pierwiastek30.typ_pierwiastka = pierwiastek.typ.polmetal;
+			Pierwiastek30.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek30.elektroujemnosc = 2.04d;
+			Pierwiastek30.temp_topnienia = 2076;
+			Pierwiastek30.temp_wrzenia = 3927;
+			Pierwiastek30.kiedy_odkryty = 1808;
+			Pierwiastek30.elektrony_walencyjne = 3;
+			Pierwiastek30.elektrony_powloka1 = 2;
+			Pierwiastek30.elektrony_powloka2 = 3;
+			Pierwiastek30.znaczenie_biologiczne = true;
+			Pierwiastek30.pasmo_wzbronione = 1.5d;
 			// 
 			// Pierwiastek31
 			// 
@@ -549,8 +944,21 @@ namespace mendelejew
 			Pierwiastek31.symbol = "C";
 			Pierwiastek31.nazwa = "Węgiel";
 			Pierwiastek31.liczba_atomowa = 6;
+			Pierwiastek31.masa_atomowa = 12.011d;
 			Pierwiastek31.okres = 2;
 			Pierwiastek31.grupa = 14;
+			Pierwiastek31.blok = 'p';
+			Pierwiastek31.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek31.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek31.elektroujemnosc = 2.55d;
+			Pierwiastek31.temp_topnienia = 3550;
+			Pierwiastek31.temp_wrzenia = 4827;
+			Pierwiastek31.kiedy_odkryty = 10000;
+			Pierwiastek31.elektrony_walencyjne = 4;
+			Pierwiastek31.elektrony_powloka1 = 2;
+			Pierwiastek31.elektrony_powloka2 = 4;
+			Pierwiastek31.znaczenie_biologiczne = true;
+			Pierwiastek31.pasmo_wzbronione = 5.47d;
 			// 
 			// Pierwiastek32
 			// 
@@ -561,8 +969,20 @@ namespace mendelejew
 			Pierwiastek32.symbol = "N";
 			Pierwiastek32.nazwa = "Azot";
 			Pierwiastek32.liczba_atomowa = 7;
+			Pierwiastek32.masa_atomowa = 14.007d;
 			Pierwiastek32.okres = 2;
 			Pierwiastek32.grupa = 15;
+			Pierwiastek32.blok = 'p';
+			Pierwiastek32.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek32.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek32.elektroujemnosc = 3.04d;
+			Pierwiastek32.temp_topnienia = -210;
+			Pierwiastek32.temp_wrzenia = -196;
+			Pierwiastek32.kiedy_odkryty = 1772;
+			Pierwiastek32.elektrony_walencyjne = 5;
+			Pierwiastek32.elektrony_powloka1 = 2;
+			Pierwiastek32.elektrony_powloka2 = 5;
+			Pierwiastek32.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek33
 			// 
@@ -573,8 +993,20 @@ namespace mendelejew
 			Pierwiastek33.symbol = "O";
 			Pierwiastek33.nazwa = "Tlen";
 			Pierwiastek33.liczba_atomowa = 8;
+			Pierwiastek33.masa_atomowa = 15.999d;
 			Pierwiastek33.okres = 2;
 			Pierwiastek33.grupa = 16;
+			Pierwiastek33.blok = 'p';
+			Pierwiastek33.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek33.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek33.elektroujemnosc = 3.44d;
+			Pierwiastek33.temp_topnienia = -218;
+			Pierwiastek33.temp_wrzenia = -183;
+			Pierwiastek33.kiedy_odkryty = 1774;
+			Pierwiastek33.elektrony_walencyjne = 6;
+			Pierwiastek33.elektrony_powloka1 = 2;
+			Pierwiastek33.elektrony_powloka2 = 6;
+			Pierwiastek33.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek34
 			// 
@@ -585,8 +1017,19 @@ namespace mendelejew
 			Pierwiastek34.symbol = "F";
 			Pierwiastek34.nazwa = "Fluor";
 			Pierwiastek34.liczba_atomowa = 9;
+			Pierwiastek34.masa_atomowa = 18.998d;
 			Pierwiastek34.okres = 2;
 			Pierwiastek34.grupa = 17;
+			Pierwiastek34.blok = 'p';
+			Pierwiastek34.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek34.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek34.elektroujemnosc = 3.98d;
+			Pierwiastek34.temp_topnienia = -220;
+			Pierwiastek34.temp_wrzenia = -188;
+			Pierwiastek34.kiedy_odkryty = 1886;
+			Pierwiastek34.elektrony_walencyjne = 7;
+			Pierwiastek34.elektrony_powloka1 = 2;
+			Pierwiastek34.elektrony_powloka2 = 7;
 			// 
 			// Pierwiastek35
 			// 
@@ -597,8 +1040,18 @@ namespace mendelejew
 			Pierwiastek35.symbol = "Ne";
 			Pierwiastek35.nazwa = "Neon";
 			Pierwiastek35.liczba_atomowa = 10;
+			Pierwiastek35.masa_atomowa = 20.18d;
 			Pierwiastek35.okres = 2;
 			Pierwiastek35.grupa = 18;
+			Pierwiastek35.blok = 'p';
+			Pierwiastek35.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek35.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek35.temp_topnienia = -249;
+			Pierwiastek35.temp_wrzenia = -246;
+			Pierwiastek35.kiedy_odkryty = 1898;
+			Pierwiastek35.elektrony_walencyjne = 8;
+			Pierwiastek35.elektrony_powloka1 = 2;
+			Pierwiastek35.elektrony_powloka2 = 8;
 			// 
 			// Pierwiastek36
 			// 
@@ -609,8 +1062,18 @@ namespace mendelejew
 			Pierwiastek36.symbol = "He";
 			Pierwiastek36.nazwa = "Hel";
 			Pierwiastek36.liczba_atomowa = 2;
+			Pierwiastek36.masa_atomowa = 4.0026d;
 			Pierwiastek36.okres = 1;
 			Pierwiastek36.grupa = 18;
+			Pierwiastek36.blok = 's';
+			Pierwiastek36.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek36.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek36.temp_topnienia = -272;
+			Pierwiastek36.temp_wrzenia = -269;
+			Pierwiastek36.kiedy_odkryty = 1868;
+			Pierwiastek36.elektrony_walencyjne = 2;
+			Pierwiastek36.elektrony_powloka1 = 2;
+			Pierwiastek36.spektrum_widma = My.Resources.Resources.widmo_He;
 			// 
 			// Pierwiastek37
 			// 
@@ -621,8 +1084,22 @@ namespace mendelejew
 			Pierwiastek37.symbol = "Rb";
 			Pierwiastek37.nazwa = "Rubid";
 			Pierwiastek37.liczba_atomowa = 37;
+			Pierwiastek37.masa_atomowa = 85.468d;
 			Pierwiastek37.okres = 5;
 			Pierwiastek37.grupa = 1;
+			Pierwiastek37.blok = 's';
+			Pierwiastek37.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek37.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek37.elektroujemnosc = 0.82d;
+			Pierwiastek37.temp_topnienia = 39;
+			Pierwiastek37.temp_wrzenia = 688;
+			Pierwiastek37.kiedy_odkryty = 1861;
+			Pierwiastek37.elektrony_walencyjne = 1;
+			Pierwiastek37.elektrony_powloka1 = 2;
+			Pierwiastek37.elektrony_powloka2 = 8;
+			Pierwiastek37.elektrony_powloka3 = 18;
+			Pierwiastek37.elektrony_powloka4 = 8;
+			Pierwiastek37.elektrony_powloka5 = 1;
 			// 
 			// Pierwiastek38
 			// 
@@ -633,8 +1110,22 @@ namespace mendelejew
 			Pierwiastek38.symbol = "Sr";
 			Pierwiastek38.nazwa = "Stront";
 			Pierwiastek38.liczba_atomowa = 38;
+			Pierwiastek38.masa_atomowa = 87.62d;
 			Pierwiastek38.okres = 5;
 			Pierwiastek38.grupa = 2;
+			Pierwiastek38.blok = 's';
+			Pierwiastek38.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek38.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek38.elektroujemnosc = 0.95d;
+			Pierwiastek38.temp_topnienia = 777;
+			Pierwiastek38.temp_wrzenia = 1382;
+			Pierwiastek38.kiedy_odkryty = 1790;
+			Pierwiastek38.elektrony_walencyjne = 2;
+			Pierwiastek38.elektrony_powloka1 = 2;
+			Pierwiastek38.elektrony_powloka2 = 8;
+			Pierwiastek38.elektrony_powloka3 = 18;
+			Pierwiastek38.elektrony_powloka4 = 8;
+			Pierwiastek38.elektrony_powloka5 = 2;
 			// 
 			// Pierwiastek39
 			// 
@@ -645,8 +1136,22 @@ namespace mendelejew
 			Pierwiastek39.symbol = "Y";
 			Pierwiastek39.nazwa = "Itr";
 			Pierwiastek39.liczba_atomowa = 39;
+			Pierwiastek39.masa_atomowa = 88.906d;
 			Pierwiastek39.okres = 5;
 			Pierwiastek39.grupa = 3;
+			Pierwiastek39.blok = 'd';
+			Pierwiastek39.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek39.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek39.elektroujemnosc = 1.22d;
+			Pierwiastek39.temp_topnienia = 1526;
+			Pierwiastek39.temp_wrzenia = 3345;
+			Pierwiastek39.kiedy_odkryty = 1794;
+			Pierwiastek39.elektrony_walencyjne = 3;
+			Pierwiastek39.elektrony_powloka1 = 2;
+			Pierwiastek39.elektrony_powloka2 = 8;
+			Pierwiastek39.elektrony_powloka3 = 18;
+			Pierwiastek39.elektrony_powloka4 = 9;
+			Pierwiastek39.elektrony_powloka5 = 2;
 			// 
 			// Pierwiastek40
 			// 
@@ -657,8 +1162,22 @@ namespace mendelejew
 			Pierwiastek40.symbol = "Zr";
 			Pierwiastek40.nazwa = "Cyrkon";
 			Pierwiastek40.liczba_atomowa = 40;
+			Pierwiastek40.masa_atomowa = 91.224d;
 			Pierwiastek40.okres = 5;
 			Pierwiastek40.grupa = 4;
+			Pierwiastek40.blok = 'd';
+			Pierwiastek40.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek40.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek40.elektroujemnosc = 1.33d;
+			Pierwiastek40.temp_topnienia = 1855;
+			Pierwiastek40.temp_wrzenia = 4409;
+			Pierwiastek40.kiedy_odkryty = 1789;
+			Pierwiastek40.elektrony_walencyjne = 4;
+			Pierwiastek40.elektrony_powloka1 = 2;
+			Pierwiastek40.elektrony_powloka2 = 8;
+			Pierwiastek40.elektrony_powloka3 = 18;
+			Pierwiastek40.elektrony_powloka4 = 10;
+			Pierwiastek40.elektrony_powloka5 = 2;
 			// 
 			// Pierwiastek41
 			// 
@@ -669,8 +1188,22 @@ namespace mendelejew
 			Pierwiastek41.symbol = "Nb";
 			Pierwiastek41.nazwa = "Niob";
 			Pierwiastek41.liczba_atomowa = 41;
+			Pierwiastek41.masa_atomowa = 92.906d;
 			Pierwiastek41.okres = 5;
 			Pierwiastek41.grupa = 5;
+			Pierwiastek41.blok = 'd';
+			Pierwiastek41.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek41.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek41.elektroujemnosc = 1.6d;
+			Pierwiastek41.temp_topnienia = 2477;
+			Pierwiastek41.temp_wrzenia = 4744;
+			Pierwiastek41.kiedy_odkryty = 1801;
+			Pierwiastek41.elektrony_walencyjne = 5;
+			Pierwiastek41.elektrony_powloka1 = 2;
+			Pierwiastek41.elektrony_powloka2 = 8;
+			Pierwiastek41.elektrony_powloka3 = 18;
+			Pierwiastek41.elektrony_powloka4 = 12;
+			Pierwiastek41.elektrony_powloka5 = 1;
 			// 
 			// Pierwiastek42
 			// 
@@ -681,8 +1214,23 @@ namespace mendelejew
 			Pierwiastek42.symbol = "Mo";
 			Pierwiastek42.nazwa = "Molibden";
 			Pierwiastek42.liczba_atomowa = 42;
+			Pierwiastek42.masa_atomowa = 95.95d;
 			Pierwiastek42.okres = 5;
 			Pierwiastek42.grupa = 6;
+			Pierwiastek42.blok = 'd';
+			Pierwiastek42.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek42.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek42.elektroujemnosc = 2.16d;
+			Pierwiastek42.temp_topnienia = 2623;
+			Pierwiastek42.temp_wrzenia = 4639;
+			Pierwiastek42.kiedy_odkryty = 1778;
+			Pierwiastek42.elektrony_walencyjne = 6;
+			Pierwiastek42.elektrony_powloka1 = 2;
+			Pierwiastek42.elektrony_powloka2 = 8;
+			Pierwiastek42.elektrony_powloka3 = 18;
+			Pierwiastek42.elektrony_powloka4 = 13;
+			Pierwiastek42.elektrony_powloka5 = 1;
+			Pierwiastek42.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek43
 			// 
@@ -693,8 +1241,24 @@ namespace mendelejew
 			Pierwiastek43.symbol = "Tc";
 			Pierwiastek43.nazwa = "Technet";
 			Pierwiastek43.liczba_atomowa = 43;
+			Pierwiastek43.masa_atomowa = 97d;
 			Pierwiastek43.okres = 5;
 			Pierwiastek43.grupa = 7;
+			Pierwiastek43.blok = 'd';
+			Pierwiastek43.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek43.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek43.elektroujemnosc = 1.9d;
+			Pierwiastek43.temp_topnienia = 2157;
+			Pierwiastek43.temp_wrzenia = 4265;
+			Pierwiastek43.czy_promieniotworczy = true;
+			Pierwiastek43.czy_sztucznie_otrzymany = true;
+			Pierwiastek43.kiedy_odkryty = 1937;
+			Pierwiastek43.elektrony_walencyjne = 7;
+			Pierwiastek43.elektrony_powloka1 = 2;
+			Pierwiastek43.elektrony_powloka2 = 8;
+			Pierwiastek43.elektrony_powloka3 = 18;
+			Pierwiastek43.elektrony_powloka4 = 13;
+			Pierwiastek43.elektrony_powloka5 = 2;
 			// 
 			// Pierwiastek44
 			// 
@@ -705,8 +1269,22 @@ namespace mendelejew
 			Pierwiastek44.symbol = "Ru";
 			Pierwiastek44.nazwa = "Ruten";
 			Pierwiastek44.liczba_atomowa = 44;
+			Pierwiastek44.masa_atomowa = 101.07d;
 			Pierwiastek44.okres = 5;
 			Pierwiastek44.grupa = 8;
+			Pierwiastek44.blok = 'd';
+			Pierwiastek44.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek44.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek44.elektroujemnosc = 2.2d;
+			Pierwiastek44.temp_topnienia = 2334;
+			Pierwiastek44.temp_wrzenia = 4150;
+			Pierwiastek44.kiedy_odkryty = 1844;
+			Pierwiastek44.elektrony_walencyjne = 8;
+			Pierwiastek44.elektrony_powloka1 = 2;
+			Pierwiastek44.elektrony_powloka2 = 8;
+			Pierwiastek44.elektrony_powloka3 = 18;
+			Pierwiastek44.elektrony_powloka4 = 15;
+			Pierwiastek44.elektrony_powloka5 = 1;
 			// 
 			// Pierwiastek45
 			// 
@@ -717,8 +1295,22 @@ namespace mendelejew
 			Pierwiastek45.symbol = "Rh";
 			Pierwiastek45.nazwa = "Rod";
 			Pierwiastek45.liczba_atomowa = 45;
+			Pierwiastek45.masa_atomowa = 102.91d;
 			Pierwiastek45.okres = 5;
 			Pierwiastek45.grupa = 9;
+			Pierwiastek45.blok = 'd';
+			Pierwiastek45.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek45.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek45.elektroujemnosc = 2.28d;
+			Pierwiastek45.temp_topnienia = 1964;
+			Pierwiastek45.temp_wrzenia = 3695;
+			Pierwiastek45.kiedy_odkryty = 1804;
+			Pierwiastek45.elektrony_walencyjne = 9;
+			Pierwiastek45.elektrony_powloka1 = 2;
+			Pierwiastek45.elektrony_powloka2 = 8;
+			Pierwiastek45.elektrony_powloka3 = 18;
+			Pierwiastek45.elektrony_powloka4 = 16;
+			Pierwiastek45.elektrony_powloka5 = 1;
 			// 
 			// Pierwiastek46
 			// 
@@ -729,8 +1321,21 @@ namespace mendelejew
 			Pierwiastek46.symbol = "Pd";
 			Pierwiastek46.nazwa = "Pallad";
 			Pierwiastek46.liczba_atomowa = 46;
+			Pierwiastek46.masa_atomowa = 106.42d;
 			Pierwiastek46.okres = 5;
 			Pierwiastek46.grupa = 10;
+			Pierwiastek46.blok = 'd';
+			Pierwiastek46.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek46.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek46.elektroujemnosc = 2.2d;
+			Pierwiastek46.temp_topnienia = 1555;
+			Pierwiastek46.temp_wrzenia = 2963;
+			Pierwiastek46.kiedy_odkryty = 1803;
+			Pierwiastek46.elektrony_walencyjne = 10;
+			Pierwiastek46.elektrony_powloka1 = 2;
+			Pierwiastek46.elektrony_powloka2 = 8;
+			Pierwiastek46.elektrony_powloka3 = 18;
+			Pierwiastek46.elektrony_powloka4 = 18;
 			// 
 			// Pierwiastek47
 			// 
@@ -741,8 +1346,22 @@ namespace mendelejew
 			Pierwiastek47.symbol = "Ag";
 			Pierwiastek47.nazwa = "Srebro";
 			Pierwiastek47.liczba_atomowa = 47;
+			Pierwiastek47.masa_atomowa = 107.87d;
 			Pierwiastek47.okres = 5;
 			Pierwiastek47.grupa = 11;
+			Pierwiastek47.blok = 'd';
+			Pierwiastek47.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek47.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek47.elektroujemnosc = 1.93d;
+			Pierwiastek47.temp_topnienia = 962;
+			Pierwiastek47.temp_wrzenia = 2162;
+			Pierwiastek47.kiedy_odkryty = 10000;
+			Pierwiastek47.elektrony_walencyjne = 11;
+			Pierwiastek47.elektrony_powloka1 = 2;
+			Pierwiastek47.elektrony_powloka2 = 8;
+			Pierwiastek47.elektrony_powloka3 = 18;
+			Pierwiastek47.elektrony_powloka4 = 18;
+			Pierwiastek47.elektrony_powloka5 = 1;
 			// 
 			// Pierwiastek48
 			// 
@@ -753,8 +1372,22 @@ namespace mendelejew
 			Pierwiastek48.symbol = "Cd";
 			Pierwiastek48.nazwa = "Kadm";
 			Pierwiastek48.liczba_atomowa = 48;
+			Pierwiastek48.masa_atomowa = 112.41d;
 			Pierwiastek48.okres = 5;
 			Pierwiastek48.grupa = 12;
+			Pierwiastek48.blok = 'd';
+			Pierwiastek48.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek48.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek48.elektroujemnosc = 1.69d;
+			Pierwiastek48.temp_topnienia = 321;
+			Pierwiastek48.temp_wrzenia = 767;
+			Pierwiastek48.kiedy_odkryty = 1817;
+			Pierwiastek48.elektrony_walencyjne = 12;
+			Pierwiastek48.elektrony_powloka1 = 2;
+			Pierwiastek48.elektrony_powloka2 = 8;
+			Pierwiastek48.elektrony_powloka3 = 18;
+			Pierwiastek48.elektrony_powloka4 = 18;
+			Pierwiastek48.elektrony_powloka5 = 2;
 			// 
 			// Pierwiastek49
 			// 
@@ -765,8 +1398,22 @@ namespace mendelejew
 			Pierwiastek49.symbol = "In";
 			Pierwiastek49.nazwa = "Ind";
 			Pierwiastek49.liczba_atomowa = 49;
+			Pierwiastek49.masa_atomowa = 114.82d;
 			Pierwiastek49.okres = 5;
 			Pierwiastek49.grupa = 13;
+			Pierwiastek49.blok = 'p';
+			Pierwiastek49.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek49.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek49.elektroujemnosc = 1.78d;
+			Pierwiastek49.temp_topnienia = 157;
+			Pierwiastek49.temp_wrzenia = 2072;
+			Pierwiastek49.kiedy_odkryty = 1863;
+			Pierwiastek49.elektrony_walencyjne = 3;
+			Pierwiastek49.elektrony_powloka1 = 2;
+			Pierwiastek49.elektrony_powloka2 = 8;
+			Pierwiastek49.elektrony_powloka3 = 18;
+			Pierwiastek49.elektrony_powloka4 = 18;
+			Pierwiastek49.elektrony_powloka5 = 3;
 			// 
 			// Pierwiastek50
 			// 
@@ -777,8 +1424,22 @@ namespace mendelejew
 			Pierwiastek50.symbol = "Sn";
 			Pierwiastek50.nazwa = "Cyna";
 			Pierwiastek50.liczba_atomowa = 50;
+			Pierwiastek50.masa_atomowa = 118.71d;
 			Pierwiastek50.okres = 5;
 			Pierwiastek50.grupa = 14;
+			Pierwiastek50.blok = 'p';
+			Pierwiastek50.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek50.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek50.elektroujemnosc = 1.96d;
+			Pierwiastek50.temp_topnienia = 232;
+			Pierwiastek50.temp_wrzenia = 2602;
+			Pierwiastek50.kiedy_odkryty = 10000;
+			Pierwiastek50.elektrony_walencyjne = 4;
+			Pierwiastek50.elektrony_powloka1 = 2;
+			Pierwiastek50.elektrony_powloka2 = 8;
+			Pierwiastek50.elektrony_powloka3 = 18;
+			Pierwiastek50.elektrony_powloka4 = 18;
+			Pierwiastek50.elektrony_powloka5 = 4;
 			// 
 			// Pierwiastek51
 			// 
@@ -789,8 +1450,22 @@ namespace mendelejew
 			Pierwiastek51.symbol = "Sb";
 			Pierwiastek51.nazwa = "Antymon";
 			Pierwiastek51.liczba_atomowa = 51;
+			Pierwiastek51.masa_atomowa = 121.76d;
 			Pierwiastek51.okres = 5;
 			Pierwiastek51.grupa = 15;
+			Pierwiastek51.blok = 'p';
+			Pierwiastek51.typ_pierwiastka = pierwiastek.typ.polmetal;
+			Pierwiastek51.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek51.elektroujemnosc = 2.05d;
+			Pierwiastek51.temp_topnienia = 631;
+			Pierwiastek51.temp_wrzenia = 1587;
+			Pierwiastek51.kiedy_odkryty = 10000;
+			Pierwiastek51.elektrony_walencyjne = 5;
+			Pierwiastek51.elektrony_powloka1 = 2;
+			Pierwiastek51.elektrony_powloka2 = 8;
+			Pierwiastek51.elektrony_powloka3 = 18;
+			Pierwiastek51.elektrony_powloka4 = 18;
+			Pierwiastek51.elektrony_powloka5 = 5;
 			// 
 			// Pierwiastek52
 			// 
@@ -801,8 +1476,23 @@ namespace mendelejew
 			Pierwiastek52.symbol = "Te";
 			Pierwiastek52.nazwa = "Tellur";
 			Pierwiastek52.liczba_atomowa = 52;
+			Pierwiastek52.masa_atomowa = 127.6d;
 			Pierwiastek52.okres = 5;
 			Pierwiastek52.grupa = 16;
+			Pierwiastek52.blok = 'p';
+			Pierwiastek52.typ_pierwiastka = pierwiastek.typ.polmetal;
+			Pierwiastek52.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek52.elektroujemnosc = 2.1d;
+			Pierwiastek52.temp_topnienia = 450;
+			Pierwiastek52.temp_wrzenia = 988;
+			Pierwiastek52.kiedy_odkryty = 1782;
+			Pierwiastek52.elektrony_walencyjne = 6;
+			Pierwiastek52.elektrony_powloka1 = 2;
+			Pierwiastek52.elektrony_powloka2 = 8;
+			Pierwiastek52.elektrony_powloka3 = 18;
+			Pierwiastek52.elektrony_powloka4 = 18;
+			Pierwiastek52.elektrony_powloka5 = 6;
+			Pierwiastek52.pasmo_wzbronione = 0.33d;
 			// 
 			// Pierwiastek53
 			// 
@@ -813,8 +1503,23 @@ namespace mendelejew
 			Pierwiastek53.symbol = "I";
 			Pierwiastek53.nazwa = "Jod";
 			Pierwiastek53.liczba_atomowa = 53;
+			Pierwiastek53.masa_atomowa = 126.9d;
 			Pierwiastek53.okres = 5;
 			Pierwiastek53.grupa = 17;
+			Pierwiastek53.blok = 'p';
+			Pierwiastek53.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek53.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek53.elektroujemnosc = 2.66d;
+			Pierwiastek53.temp_topnienia = 114;
+			Pierwiastek53.temp_wrzenia = 184;
+			Pierwiastek53.kiedy_odkryty = 1811;
+			Pierwiastek53.elektrony_walencyjne = 7;
+			Pierwiastek53.elektrony_powloka1 = 2;
+			Pierwiastek53.elektrony_powloka2 = 8;
+			Pierwiastek53.elektrony_powloka3 = 18;
+			Pierwiastek53.elektrony_powloka4 = 18;
+			Pierwiastek53.elektrony_powloka5 = 7;
+			Pierwiastek53.znaczenie_biologiczne = true;
 			// 
 			// Pierwiastek54
 			// 
@@ -825,8 +1530,22 @@ namespace mendelejew
 			Pierwiastek54.symbol = "Xe";
 			Pierwiastek54.nazwa = "Ksenon";
 			Pierwiastek54.liczba_atomowa = 54;
+			Pierwiastek54.masa_atomowa = 131.29d;
 			Pierwiastek54.okres = 5;
 			Pierwiastek54.grupa = 18;
+			Pierwiastek54.blok = 'p';
+			Pierwiastek54.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek54.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek54.elektroujemnosc = 2.6d;
+			Pierwiastek54.temp_topnienia = -112;
+			Pierwiastek54.temp_wrzenia = -108;
+			Pierwiastek54.kiedy_odkryty = 1898;
+			Pierwiastek54.elektrony_walencyjne = 8;
+			Pierwiastek54.elektrony_powloka1 = 2;
+			Pierwiastek54.elektrony_powloka2 = 8;
+			Pierwiastek54.elektrony_powloka3 = 18;
+			Pierwiastek54.elektrony_powloka4 = 18;
+			Pierwiastek54.elektrony_powloka5 = 8;
 			// 
 			// Pierwiastek55
 			// 
@@ -837,8 +1556,23 @@ namespace mendelejew
 			Pierwiastek55.symbol = "Cs";
 			Pierwiastek55.nazwa = "Cez";
 			Pierwiastek55.liczba_atomowa = 55;
+			Pierwiastek55.masa_atomowa = 132.91d;
 			Pierwiastek55.okres = 6;
 			Pierwiastek55.grupa = 1;
+			Pierwiastek55.blok = 's';
+			Pierwiastek55.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek55.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek55.elektroujemnosc = 0.79d;
+			Pierwiastek55.temp_topnienia = 28;
+			Pierwiastek55.temp_wrzenia = 671;
+			Pierwiastek55.kiedy_odkryty = 1860;
+			Pierwiastek55.elektrony_walencyjne = 1;
+			Pierwiastek55.elektrony_powloka1 = 2;
+			Pierwiastek55.elektrony_powloka2 = 8;
+			Pierwiastek55.elektrony_powloka3 = 18;
+			Pierwiastek55.elektrony_powloka4 = 18;
+			Pierwiastek55.elektrony_powloka5 = 8;
+			Pierwiastek55.elektrony_powloka6 = 1;
 			// 
 			// Pierwiastek56
 			// 
@@ -849,8 +1583,23 @@ namespace mendelejew
 			Pierwiastek56.symbol = "Ba";
 			Pierwiastek56.nazwa = "Bar";
 			Pierwiastek56.liczba_atomowa = 56;
+			Pierwiastek56.masa_atomowa = 137.33d;
 			Pierwiastek56.okres = 6;
 			Pierwiastek56.grupa = 2;
+			Pierwiastek56.blok = 's';
+			Pierwiastek56.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek56.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek56.elektroujemnosc = 0.89d;
+			Pierwiastek56.temp_topnienia = 727;
+			Pierwiastek56.temp_wrzenia = 1845;
+			Pierwiastek56.kiedy_odkryty = 1774;
+			Pierwiastek56.elektrony_walencyjne = 2;
+			Pierwiastek56.elektrony_powloka1 = 2;
+			Pierwiastek56.elektrony_powloka2 = 8;
+			Pierwiastek56.elektrony_powloka3 = 18;
+			Pierwiastek56.elektrony_powloka4 = 18;
+			Pierwiastek56.elektrony_powloka5 = 8;
+			Pierwiastek56.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek57
 			// 
@@ -861,8 +1610,23 @@ namespace mendelejew
 			Pierwiastek57.symbol = "La";
 			Pierwiastek57.nazwa = "Lantan";
 			Pierwiastek57.liczba_atomowa = 57;
+			Pierwiastek57.masa_atomowa = 138.91d;
 			Pierwiastek57.okres = 6;
 			Pierwiastek57.grupa = 3;
+			Pierwiastek57.blok = 'f';
+			Pierwiastek57.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek57.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek57.elektroujemnosc = 1.1d;
+			Pierwiastek57.temp_topnienia = 920;
+			Pierwiastek57.temp_wrzenia = 3464;
+			Pierwiastek57.kiedy_odkryty = 1839;
+			Pierwiastek57.elektrony_walencyjne = 3;
+			Pierwiastek57.elektrony_powloka1 = 2;
+			Pierwiastek57.elektrony_powloka2 = 8;
+			Pierwiastek57.elektrony_powloka3 = 18;
+			Pierwiastek57.elektrony_powloka4 = 18;
+			Pierwiastek57.elektrony_powloka5 = 9;
+			Pierwiastek57.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek58
 			// 
@@ -873,8 +1637,23 @@ namespace mendelejew
 			Pierwiastek58.symbol = "Ce";
 			Pierwiastek58.nazwa = "Cer";
 			Pierwiastek58.liczba_atomowa = 58;
+			Pierwiastek58.masa_atomowa = 140.12d;
 			Pierwiastek58.okres = 6;
 			Pierwiastek58.grupa = 3;
+			Pierwiastek58.blok = 'f';
+			Pierwiastek58.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek58.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek58.elektroujemnosc = 1.12d;
+			Pierwiastek58.temp_topnienia = 795;
+			Pierwiastek58.temp_wrzenia = 3443;
+			Pierwiastek58.kiedy_odkryty = 1803;
+			Pierwiastek58.elektrony_walencyjne = 3;
+			Pierwiastek58.elektrony_powloka1 = 2;
+			Pierwiastek58.elektrony_powloka2 = 8;
+			Pierwiastek58.elektrony_powloka3 = 18;
+			Pierwiastek58.elektrony_powloka4 = 19;
+			Pierwiastek58.elektrony_powloka5 = 9;
+			Pierwiastek58.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek59
 			// 
@@ -885,8 +1664,23 @@ namespace mendelejew
 			Pierwiastek59.symbol = "Pr";
 			Pierwiastek59.nazwa = "Prazeodym";
 			Pierwiastek59.liczba_atomowa = 59;
+			Pierwiastek59.masa_atomowa = 140.91d;
 			Pierwiastek59.okres = 6;
 			Pierwiastek59.grupa = 3;
+			Pierwiastek59.blok = 'f';
+			Pierwiastek59.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek59.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek59.elektroujemnosc = 1.13d;
+			Pierwiastek59.temp_topnienia = 935;
+			Pierwiastek59.temp_wrzenia = 3520;
+			Pierwiastek59.kiedy_odkryty = 1885;
+			Pierwiastek59.elektrony_walencyjne = 3;
+			Pierwiastek59.elektrony_powloka1 = 2;
+			Pierwiastek59.elektrony_powloka2 = 8;
+			Pierwiastek59.elektrony_powloka3 = 18;
+			Pierwiastek59.elektrony_powloka4 = 21;
+			Pierwiastek59.elektrony_powloka5 = 8;
+			Pierwiastek59.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek60
 			// 
@@ -897,8 +1691,23 @@ namespace mendelejew
 			Pierwiastek60.symbol = "Nd";
 			Pierwiastek60.nazwa = "Neodym";
 			Pierwiastek60.liczba_atomowa = 60;
+			Pierwiastek60.masa_atomowa = 144.24d;
 			Pierwiastek60.okres = 6;
 			Pierwiastek60.grupa = 3;
+			Pierwiastek60.blok = 'f';
+			Pierwiastek60.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek60.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek60.elektroujemnosc = 1.14d;
+			Pierwiastek60.temp_topnienia = 1024;
+			Pierwiastek60.temp_wrzenia = 3074;
+			Pierwiastek60.kiedy_odkryty = 1885;
+			Pierwiastek60.elektrony_walencyjne = 3;
+			Pierwiastek60.elektrony_powloka1 = 2;
+			Pierwiastek60.elektrony_powloka2 = 8;
+			Pierwiastek60.elektrony_powloka3 = 18;
+			Pierwiastek60.elektrony_powloka4 = 22;
+			Pierwiastek60.elektrony_powloka5 = 8;
+			Pierwiastek60.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek61
 			// 
@@ -909,8 +1718,25 @@ namespace mendelejew
 			Pierwiastek61.symbol = "Pm";
 			Pierwiastek61.nazwa = "Promet";
 			Pierwiastek61.liczba_atomowa = 61;
+			Pierwiastek61.masa_atomowa = 145d;
 			Pierwiastek61.okres = 6;
 			Pierwiastek61.grupa = 3;
+			Pierwiastek61.blok = 'f';
+			Pierwiastek61.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek61.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek61.elektroujemnosc = 1.13d;
+			Pierwiastek61.temp_topnienia = 1042;
+			Pierwiastek61.temp_wrzenia = 3000;
+			Pierwiastek61.czy_promieniotworczy = true;
+			Pierwiastek61.czy_sztucznie_otrzymany = true;
+			Pierwiastek61.kiedy_odkryty = 1945;
+			Pierwiastek61.elektrony_walencyjne = 3;
+			Pierwiastek61.elektrony_powloka1 = 2;
+			Pierwiastek61.elektrony_powloka2 = 8;
+			Pierwiastek61.elektrony_powloka3 = 18;
+			Pierwiastek61.elektrony_powloka4 = 23;
+			Pierwiastek61.elektrony_powloka5 = 8;
+			Pierwiastek61.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek62
 			// 
@@ -921,8 +1747,23 @@ namespace mendelejew
 			Pierwiastek62.symbol = "Sm";
 			Pierwiastek62.nazwa = "Samar";
 			Pierwiastek62.liczba_atomowa = 62;
+			Pierwiastek62.masa_atomowa = 150.36d;
 			Pierwiastek62.okres = 6;
 			Pierwiastek62.grupa = 3;
+			Pierwiastek62.blok = 'f';
+			Pierwiastek62.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek62.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek62.elektroujemnosc = 1.17d;
+			Pierwiastek62.temp_topnienia = 1072;
+			Pierwiastek62.temp_wrzenia = 1794;
+			Pierwiastek62.kiedy_odkryty = 1879;
+			Pierwiastek62.elektrony_walencyjne = 3;
+			Pierwiastek62.elektrony_powloka1 = 2;
+			Pierwiastek62.elektrony_powloka2 = 8;
+			Pierwiastek62.elektrony_powloka3 = 18;
+			Pierwiastek62.elektrony_powloka4 = 24;
+			Pierwiastek62.elektrony_powloka5 = 8;
+			Pierwiastek62.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek63
 			// 
@@ -933,8 +1774,23 @@ namespace mendelejew
 			Pierwiastek63.symbol = "Eu";
 			Pierwiastek63.nazwa = "Europ";
 			Pierwiastek63.liczba_atomowa = 63;
+			Pierwiastek63.masa_atomowa = 151.96d;
 			Pierwiastek63.okres = 6;
 			Pierwiastek63.grupa = 3;
+			Pierwiastek63.blok = 'f';
+			Pierwiastek63.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek63.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek63.elektroujemnosc = 1.2d;
+			Pierwiastek63.temp_topnienia = 822;
+			Pierwiastek63.temp_wrzenia = 1529;
+			Pierwiastek63.kiedy_odkryty = 1901;
+			Pierwiastek63.elektrony_walencyjne = 3;
+			Pierwiastek63.elektrony_powloka1 = 2;
+			Pierwiastek63.elektrony_powloka2 = 8;
+			Pierwiastek63.elektrony_powloka3 = 18;
+			Pierwiastek63.elektrony_powloka4 = 25;
+			Pierwiastek63.elektrony_powloka5 = 8;
+			Pierwiastek63.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek64
 			// 
@@ -945,8 +1801,23 @@ namespace mendelejew
 			Pierwiastek64.symbol = "Gd";
 			Pierwiastek64.nazwa = "Gadolin";
 			Pierwiastek64.liczba_atomowa = 64;
+			Pierwiastek64.masa_atomowa = 157.25d;
 			Pierwiastek64.okres = 6;
 			Pierwiastek64.grupa = 3;
+			Pierwiastek64.blok = 'f';
+			Pierwiastek64.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek64.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek64.elektroujemnosc = 1.2d;
+			Pierwiastek64.temp_topnienia = 1313;
+			Pierwiastek64.temp_wrzenia = 3273;
+			Pierwiastek64.kiedy_odkryty = 1880;
+			Pierwiastek64.elektrony_walencyjne = 3;
+			Pierwiastek64.elektrony_powloka1 = 2;
+			Pierwiastek64.elektrony_powloka2 = 8;
+			Pierwiastek64.elektrony_powloka3 = 18;
+			Pierwiastek64.elektrony_powloka4 = 25;
+			Pierwiastek64.elektrony_powloka5 = 9;
+			Pierwiastek64.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek65
 			// 
@@ -957,8 +1828,23 @@ namespace mendelejew
 			Pierwiastek65.symbol = "Tb";
 			Pierwiastek65.nazwa = "Terb";
 			Pierwiastek65.liczba_atomowa = 65;
+			Pierwiastek65.masa_atomowa = 158.93d;
 			Pierwiastek65.okres = 6;
 			Pierwiastek65.grupa = 3;
+			Pierwiastek65.blok = 'f';
+			Pierwiastek65.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek65.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek65.elektroujemnosc = 1.2d;
+			Pierwiastek65.temp_topnienia = 1356;
+			Pierwiastek65.temp_wrzenia = 3230;
+			Pierwiastek65.kiedy_odkryty = 1843;
+			Pierwiastek65.elektrony_walencyjne = 3;
+			Pierwiastek65.elektrony_powloka1 = 2;
+			Pierwiastek65.elektrony_powloka2 = 8;
+			Pierwiastek65.elektrony_powloka3 = 18;
+			Pierwiastek65.elektrony_powloka4 = 27;
+			Pierwiastek65.elektrony_powloka5 = 8;
+			Pierwiastek65.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek66
 			// 
@@ -969,8 +1855,23 @@ namespace mendelejew
 			Pierwiastek66.symbol = "Dy";
 			Pierwiastek66.nazwa = "Dysproz";
 			Pierwiastek66.liczba_atomowa = 66;
+			Pierwiastek66.masa_atomowa = 162.5d;
 			Pierwiastek66.okres = 6;
 			Pierwiastek66.grupa = 3;
+			Pierwiastek66.blok = 'f';
+			Pierwiastek66.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek66.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek66.elektroujemnosc = 1.22d;
+			Pierwiastek66.temp_topnienia = 1412;
+			Pierwiastek66.temp_wrzenia = 2567;
+			Pierwiastek66.kiedy_odkryty = 1886;
+			Pierwiastek66.elektrony_walencyjne = 3;
+			Pierwiastek66.elektrony_powloka1 = 2;
+			Pierwiastek66.elektrony_powloka2 = 8;
+			Pierwiastek66.elektrony_powloka3 = 18;
+			Pierwiastek66.elektrony_powloka4 = 28;
+			Pierwiastek66.elektrony_powloka5 = 8;
+			Pierwiastek66.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek67
 			// 
@@ -981,8 +1882,23 @@ namespace mendelejew
 			Pierwiastek67.symbol = "Ho";
 			Pierwiastek67.nazwa = "Holm";
 			Pierwiastek67.liczba_atomowa = 67;
+			Pierwiastek67.masa_atomowa = 164.93d;
 			Pierwiastek67.okres = 6;
 			Pierwiastek67.grupa = 3;
+			Pierwiastek67.blok = 'f';
+			Pierwiastek67.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek67.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek67.elektroujemnosc = 1.23d;
+			Pierwiastek67.temp_topnienia = 1474;
+			Pierwiastek67.temp_wrzenia = 2700;
+			Pierwiastek67.kiedy_odkryty = 1878;
+			Pierwiastek67.elektrony_walencyjne = 3;
+			Pierwiastek67.elektrony_powloka1 = 2;
+			Pierwiastek67.elektrony_powloka2 = 8;
+			Pierwiastek67.elektrony_powloka3 = 18;
+			Pierwiastek67.elektrony_powloka4 = 29;
+			Pierwiastek67.elektrony_powloka5 = 8;
+			Pierwiastek67.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek68
 			// 
@@ -993,8 +1909,23 @@ namespace mendelejew
 			Pierwiastek68.symbol = "Er";
 			Pierwiastek68.nazwa = "Erb";
 			Pierwiastek68.liczba_atomowa = 68;
+			Pierwiastek68.masa_atomowa = 167.26d;
 			Pierwiastek68.okres = 6;
 			Pierwiastek68.grupa = 3;
+			Pierwiastek68.blok = 'f';
+			Pierwiastek68.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek68.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek68.elektroujemnosc = 1.24d;
+			Pierwiastek68.temp_topnienia = 1529;
+			Pierwiastek68.temp_wrzenia = 2868;
+			Pierwiastek68.kiedy_odkryty = 1843;
+			Pierwiastek68.elektrony_walencyjne = 3;
+			Pierwiastek68.elektrony_powloka1 = 2;
+			Pierwiastek68.elektrony_powloka2 = 8;
+			Pierwiastek68.elektrony_powloka3 = 18;
+			Pierwiastek68.elektrony_powloka4 = 30;
+			Pierwiastek68.elektrony_powloka5 = 8;
+			Pierwiastek68.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek69
 			// 
@@ -1005,8 +1936,23 @@ namespace mendelejew
 			Pierwiastek69.symbol = "Tm";
 			Pierwiastek69.nazwa = "Tul";
 			Pierwiastek69.liczba_atomowa = 69;
+			Pierwiastek69.masa_atomowa = 168.93d;
 			Pierwiastek69.okres = 6;
 			Pierwiastek69.grupa = 3;
+			Pierwiastek69.blok = 'f';
+			Pierwiastek69.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek69.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek69.elektroujemnosc = 1.25d;
+			Pierwiastek69.temp_topnienia = 1545;
+			Pierwiastek69.temp_wrzenia = 1950;
+			Pierwiastek69.kiedy_odkryty = 1879;
+			Pierwiastek69.elektrony_walencyjne = 3;
+			Pierwiastek69.elektrony_powloka1 = 2;
+			Pierwiastek69.elektrony_powloka2 = 8;
+			Pierwiastek69.elektrony_powloka3 = 18;
+			Pierwiastek69.elektrony_powloka4 = 31;
+			Pierwiastek69.elektrony_powloka5 = 8;
+			Pierwiastek69.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek70
 			// 
@@ -1017,8 +1963,23 @@ namespace mendelejew
 			Pierwiastek70.symbol = "Yb";
 			Pierwiastek70.nazwa = "Iterb";
 			Pierwiastek70.liczba_atomowa = 70;
+			Pierwiastek70.masa_atomowa = 173.05d;
 			Pierwiastek70.okres = 6;
 			Pierwiastek70.grupa = 3;
+			Pierwiastek70.blok = 'f';
+			Pierwiastek70.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek70.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek70.elektroujemnosc = 1.1d;
+			Pierwiastek70.temp_topnienia = 819;
+			Pierwiastek70.temp_wrzenia = 1196;
+			Pierwiastek70.kiedy_odkryty = 1878;
+			Pierwiastek70.elektrony_walencyjne = 3;
+			Pierwiastek70.elektrony_powloka1 = 2;
+			Pierwiastek70.elektrony_powloka2 = 8;
+			Pierwiastek70.elektrony_powloka3 = 18;
+			Pierwiastek70.elektrony_powloka4 = 32;
+			Pierwiastek70.elektrony_powloka5 = 8;
+			Pierwiastek70.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek71
 			// 
@@ -1029,8 +1990,23 @@ namespace mendelejew
 			Pierwiastek71.symbol = "Lu";
 			Pierwiastek71.nazwa = "Lutet";
 			Pierwiastek71.liczba_atomowa = 71;
+			Pierwiastek71.masa_atomowa = 174.97d;
 			Pierwiastek71.okres = 6;
 			Pierwiastek71.grupa = 3;
+			Pierwiastek71.blok = 'f';
+			Pierwiastek71.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek71.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek71.elektroujemnosc = 1.27d;
+			Pierwiastek71.temp_topnienia = 1663;
+			Pierwiastek71.temp_wrzenia = 3402;
+			Pierwiastek71.kiedy_odkryty = 1907;
+			Pierwiastek71.elektrony_walencyjne = 3;
+			Pierwiastek71.elektrony_powloka1 = 2;
+			Pierwiastek71.elektrony_powloka2 = 8;
+			Pierwiastek71.elektrony_powloka3 = 18;
+			Pierwiastek71.elektrony_powloka4 = 32;
+			Pierwiastek71.elektrony_powloka5 = 9;
+			Pierwiastek71.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek72
 			// 
@@ -1041,8 +2017,23 @@ namespace mendelejew
 			Pierwiastek72.symbol = "Hf";
 			Pierwiastek72.nazwa = "Hafn";
 			Pierwiastek72.liczba_atomowa = 72;
+			Pierwiastek72.masa_atomowa = 178.49d;
 			Pierwiastek72.okres = 6;
 			Pierwiastek72.grupa = 4;
+			Pierwiastek72.blok = 'd';
+			Pierwiastek72.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek72.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek72.elektroujemnosc = 1.3d;
+			Pierwiastek72.temp_topnienia = 2233;
+			Pierwiastek72.temp_wrzenia = 4603;
+			Pierwiastek72.kiedy_odkryty = 1923;
+			Pierwiastek72.elektrony_walencyjne = 4;
+			Pierwiastek72.elektrony_powloka1 = 2;
+			Pierwiastek72.elektrony_powloka2 = 8;
+			Pierwiastek72.elektrony_powloka3 = 18;
+			Pierwiastek72.elektrony_powloka4 = 32;
+			Pierwiastek72.elektrony_powloka5 = 10;
+			Pierwiastek72.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek73
 			// 
@@ -1053,8 +2044,23 @@ namespace mendelejew
 			Pierwiastek73.symbol = "Ta";
 			Pierwiastek73.nazwa = "Tantal";
 			Pierwiastek73.liczba_atomowa = 73;
+			Pierwiastek73.masa_atomowa = 180.95d;
 			Pierwiastek73.okres = 6;
 			Pierwiastek73.grupa = 5;
+			Pierwiastek73.blok = 'd';
+			Pierwiastek73.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek73.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek73.elektroujemnosc = 1.5d;
+			Pierwiastek73.temp_topnienia = 3017;
+			Pierwiastek73.temp_wrzenia = 5458;
+			Pierwiastek73.kiedy_odkryty = 1802;
+			Pierwiastek73.elektrony_walencyjne = 5;
+			Pierwiastek73.elektrony_powloka1 = 2;
+			Pierwiastek73.elektrony_powloka2 = 8;
+			Pierwiastek73.elektrony_powloka3 = 18;
+			Pierwiastek73.elektrony_powloka4 = 32;
+			Pierwiastek73.elektrony_powloka5 = 11;
+			Pierwiastek73.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek74
 			// 
@@ -1065,8 +2071,23 @@ namespace mendelejew
 			Pierwiastek74.symbol = "W";
 			Pierwiastek74.nazwa = "Wolfram";
 			Pierwiastek74.liczba_atomowa = 74;
+			Pierwiastek74.masa_atomowa = 183.84d;
 			Pierwiastek74.okres = 6;
 			Pierwiastek74.grupa = 6;
+			Pierwiastek74.blok = 'd';
+			Pierwiastek74.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek74.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek74.elektroujemnosc = 2.36d;
+			Pierwiastek74.temp_topnienia = 3422;
+			Pierwiastek74.temp_wrzenia = 5555;
+			Pierwiastek74.kiedy_odkryty = 1783;
+			Pierwiastek74.elektrony_walencyjne = 6;
+			Pierwiastek74.elektrony_powloka1 = 2;
+			Pierwiastek74.elektrony_powloka2 = 8;
+			Pierwiastek74.elektrony_powloka3 = 18;
+			Pierwiastek74.elektrony_powloka4 = 32;
+			Pierwiastek74.elektrony_powloka5 = 12;
+			Pierwiastek74.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek75
 			// 
@@ -1077,8 +2098,23 @@ namespace mendelejew
 			Pierwiastek75.symbol = "Re";
 			Pierwiastek75.nazwa = "Ren";
 			Pierwiastek75.liczba_atomowa = 75;
+			Pierwiastek75.masa_atomowa = 186.21d;
 			Pierwiastek75.okres = 6;
 			Pierwiastek75.grupa = 7;
+			Pierwiastek75.blok = 'd';
+			Pierwiastek75.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek75.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek75.elektroujemnosc = 1.9d;
+			Pierwiastek75.temp_topnienia = 3186;
+			Pierwiastek75.temp_wrzenia = 5596;
+			Pierwiastek75.kiedy_odkryty = 1925;
+			Pierwiastek75.elektrony_walencyjne = 7;
+			Pierwiastek75.elektrony_powloka1 = 2;
+			Pierwiastek75.elektrony_powloka2 = 8;
+			Pierwiastek75.elektrony_powloka3 = 18;
+			Pierwiastek75.elektrony_powloka4 = 32;
+			Pierwiastek75.elektrony_powloka5 = 13;
+			Pierwiastek75.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek76
 			// 
@@ -1089,8 +2125,23 @@ namespace mendelejew
 			Pierwiastek76.symbol = "Os";
 			Pierwiastek76.nazwa = "Osm";
 			Pierwiastek76.liczba_atomowa = 76;
+			Pierwiastek76.masa_atomowa = 190.23d;
 			Pierwiastek76.okres = 6;
 			Pierwiastek76.grupa = 8;
+			Pierwiastek76.blok = 'd';
+			Pierwiastek76.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek76.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek76.elektroujemnosc = 2.2d;
+			Pierwiastek76.temp_topnienia = 3033;
+			Pierwiastek76.temp_wrzenia = 5012;
+			Pierwiastek76.kiedy_odkryty = 1803;
+			Pierwiastek76.elektrony_walencyjne = 8;
+			Pierwiastek76.elektrony_powloka1 = 2;
+			Pierwiastek76.elektrony_powloka2 = 8;
+			Pierwiastek76.elektrony_powloka3 = 18;
+			Pierwiastek76.elektrony_powloka4 = 32;
+			Pierwiastek76.elektrony_powloka5 = 14;
+			Pierwiastek76.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek77
 			// 
@@ -1101,8 +2152,23 @@ namespace mendelejew
 			Pierwiastek77.symbol = "Ir";
 			Pierwiastek77.nazwa = "Iryd";
 			Pierwiastek77.liczba_atomowa = 77;
+			Pierwiastek77.masa_atomowa = 192.22d;
 			Pierwiastek77.okres = 6;
 			Pierwiastek77.grupa = 9;
+			Pierwiastek77.blok = 'd';
+			Pierwiastek77.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek77.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek77.elektroujemnosc = 2.2d;
+			Pierwiastek77.temp_topnienia = 2446;
+			Pierwiastek77.temp_wrzenia = 4428;
+			Pierwiastek77.kiedy_odkryty = 1803;
+			Pierwiastek77.elektrony_walencyjne = 9;
+			Pierwiastek77.elektrony_powloka1 = 2;
+			Pierwiastek77.elektrony_powloka2 = 8;
+			Pierwiastek77.elektrony_powloka3 = 18;
+			Pierwiastek77.elektrony_powloka4 = 32;
+			Pierwiastek77.elektrony_powloka5 = 15;
+			Pierwiastek77.elektrony_powloka6 = 2;
 			// 
 			// Pierwiastek78
 			// 
@@ -1113,8 +2179,23 @@ namespace mendelejew
 			Pierwiastek78.symbol = "Pt";
 			Pierwiastek78.nazwa = "Platyna";
 			Pierwiastek78.liczba_atomowa = 78;
+			Pierwiastek78.masa_atomowa = 195.08d;
 			Pierwiastek78.okres = 6;
 			Pierwiastek78.grupa = 10;
+			Pierwiastek78.blok = 'd';
+			Pierwiastek78.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek78.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek78.elektroujemnosc = 2.28d;
+			Pierwiastek78.temp_topnienia = 1768;
+			Pierwiastek78.temp_wrzenia = 3825;
+			Pierwiastek78.kiedy_odkryty = 1735;
+			Pierwiastek78.elektrony_walencyjne = 10;
+			Pierwiastek78.elektrony_powloka1 = 2;
+			Pierwiastek78.elektrony_powloka2 = 8;
+			Pierwiastek78.elektrony_powloka3 = 18;
+			Pierwiastek78.elektrony_powloka4 = 32;
+			Pierwiastek78.elektrony_powloka5 = 17;
+			Pierwiastek78.elektrony_powloka6 = 1;
 			// 
 			// Pierwiastek79
 			// 
@@ -1125,8 +2206,23 @@ namespace mendelejew
 			Pierwiastek79.symbol = "Au";
 			Pierwiastek79.nazwa = "Złoto";
 			Pierwiastek79.liczba_atomowa = 79;
+			Pierwiastek79.masa_atomowa = 196.97d;
 			Pierwiastek79.okres = 6;
 			Pierwiastek79.grupa = 11;
+			Pierwiastek79.blok = 'd';
+			Pierwiastek79.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek79.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek79.elektroujemnosc = 2.54d;
+			Pierwiastek79.temp_topnienia = 1064;
+			Pierwiastek79.temp_wrzenia = 2856;
+			Pierwiastek79.kiedy_odkryty = 10000;
+			Pierwiastek79.elektrony_walencyjne = 11;
+			Pierwiastek79.elektrony_powloka1 = 2;
+			Pierwiastek79.elektrony_powloka2 = 8;
+			Pierwiastek79.elektrony_powloka3 = 18;
+			Pierwiastek79.elektrony_powloka4 = 32;
+			Pierwiastek79.elektrony_powloka5 = 18;
+			Pierwiastek79.elektrony_powloka6 = 1;
 			// 
 			// Pierwiastek80
 			// 
@@ -1137,8 +2233,24 @@ namespace mendelejew
 			Pierwiastek80.symbol = "Hg";
 			Pierwiastek80.nazwa = "Rtęć";
 			Pierwiastek80.liczba_atomowa = 80;
+			Pierwiastek80.masa_atomowa = 200.59d;
 			Pierwiastek80.okres = 6;
 			Pierwiastek80.grupa = 12;
+			Pierwiastek80.blok = 'd';
+			Pierwiastek80.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek80.stan_skupienia = pierwiastek.stany_skupienia.ciecz;
+			Pierwiastek80.elektroujemnosc = 2d;
+			Pierwiastek80.temp_topnienia = -39;
+			Pierwiastek80.temp_wrzenia = 357;
+			Pierwiastek80.kiedy_odkryty = 10000;
+			Pierwiastek80.elektrony_walencyjne = 12;
+			Pierwiastek80.elektrony_powloka1 = 2;
+			Pierwiastek80.elektrony_powloka2 = 8;
+			Pierwiastek80.elektrony_powloka3 = 18;
+			Pierwiastek80.elektrony_powloka4 = 32;
+			Pierwiastek80.elektrony_powloka5 = 18;
+			Pierwiastek80.elektrony_powloka6 = 2;
+			Pierwiastek80.spektrum_widma = My.Resources.Resources.widmo_Hg;
 			// 
 			// Pierwiastek81
 			// 
@@ -1149,8 +2261,23 @@ namespace mendelejew
 			Pierwiastek81.symbol = "Tl";
 			Pierwiastek81.nazwa = "Tal";
 			Pierwiastek81.liczba_atomowa = 81;
+			Pierwiastek81.masa_atomowa = 204.38d;
 			Pierwiastek81.okres = 6;
 			Pierwiastek81.grupa = 13;
+			Pierwiastek81.blok = 'p';
+			Pierwiastek81.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek81.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek81.elektroujemnosc = 1.62d;
+			Pierwiastek81.temp_topnienia = 304;
+			Pierwiastek81.temp_wrzenia = 1473;
+			Pierwiastek81.kiedy_odkryty = 1861;
+			Pierwiastek81.elektrony_walencyjne = 3;
+			Pierwiastek81.elektrony_powloka1 = 2;
+			Pierwiastek81.elektrony_powloka2 = 8;
+			Pierwiastek81.elektrony_powloka3 = 18;
+			Pierwiastek81.elektrony_powloka4 = 32;
+			Pierwiastek81.elektrony_powloka5 = 18;
+			Pierwiastek81.elektrony_powloka6 = 3;
 			// 
 			// Pierwiastek82
 			// 
@@ -1161,8 +2288,23 @@ namespace mendelejew
 			Pierwiastek82.symbol = "Pb";
 			Pierwiastek82.nazwa = "Ołów";
 			Pierwiastek82.liczba_atomowa = 82;
+			Pierwiastek82.masa_atomowa = 207.2d;
 			Pierwiastek82.okres = 6;
 			Pierwiastek82.grupa = 14;
+			Pierwiastek82.blok = 'p';
+			Pierwiastek82.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek82.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek82.elektroujemnosc = 2.33d;
+			Pierwiastek82.temp_topnienia = 327;
+			Pierwiastek82.temp_wrzenia = 1749;
+			Pierwiastek82.kiedy_odkryty = 10000;
+			Pierwiastek82.elektrony_walencyjne = 4;
+			Pierwiastek82.elektrony_powloka1 = 2;
+			Pierwiastek82.elektrony_powloka2 = 8;
+			Pierwiastek82.elektrony_powloka3 = 18;
+			Pierwiastek82.elektrony_powloka4 = 32;
+			Pierwiastek82.elektrony_powloka5 = 18;
+			Pierwiastek82.elektrony_powloka6 = 4;
 			// 
 			// Pierwiastek83
 			// 
@@ -1173,8 +2315,24 @@ namespace mendelejew
 			Pierwiastek83.symbol = "Bi";
 			Pierwiastek83.nazwa = "Bizmut";
 			Pierwiastek83.liczba_atomowa = 83;
+			Pierwiastek83.masa_atomowa = 208.98d;
 			Pierwiastek83.okres = 6;
 			Pierwiastek83.grupa = 15;
+			Pierwiastek83.blok = 'p';
+			Pierwiastek83.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek83.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek83.elektroujemnosc = 2.02d;
+			Pierwiastek83.temp_topnienia = 271;
+			Pierwiastek83.temp_wrzenia = 1564;
+			Pierwiastek83.czy_promieniotworczy = true;
+			Pierwiastek83.kiedy_odkryty = 1753;
+			Pierwiastek83.elektrony_walencyjne = 5;
+			Pierwiastek83.elektrony_powloka1 = 2;
+			Pierwiastek83.elektrony_powloka2 = 8;
+			Pierwiastek83.elektrony_powloka3 = 18;
+			Pierwiastek83.elektrony_powloka4 = 32;
+			Pierwiastek83.elektrony_powloka5 = 18;
+			Pierwiastek83.elektrony_powloka6 = 5;
 			// 
 			// Pierwiastek84
 			// 
@@ -1185,8 +2343,24 @@ namespace mendelejew
 			Pierwiastek84.symbol = "Po";
 			Pierwiastek84.nazwa = "Polon";
 			Pierwiastek84.liczba_atomowa = 84;
+			Pierwiastek84.masa_atomowa = 209d;
 			Pierwiastek84.okres = 6;
 			Pierwiastek84.grupa = 16;
+			Pierwiastek84.blok = 'p';
+			Pierwiastek84.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek84.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek84.elektroujemnosc = 2d;
+			Pierwiastek84.temp_topnienia = 254;
+			Pierwiastek84.temp_wrzenia = 962;
+			Pierwiastek84.czy_promieniotworczy = true;
+			Pierwiastek84.kiedy_odkryty = 1898;
+			Pierwiastek84.elektrony_walencyjne = 6;
+			Pierwiastek84.elektrony_powloka1 = 2;
+			Pierwiastek84.elektrony_powloka2 = 8;
+			Pierwiastek84.elektrony_powloka3 = 18;
+			Pierwiastek84.elektrony_powloka4 = 32;
+			Pierwiastek84.elektrony_powloka5 = 18;
+			Pierwiastek84.elektrony_powloka6 = 6;
 			// 
 			// Pierwiastek85
 			// 
@@ -1197,8 +2371,25 @@ namespace mendelejew
 			Pierwiastek85.symbol = "At";
 			Pierwiastek85.nazwa = "Astat";
 			Pierwiastek85.liczba_atomowa = 85;
+			Pierwiastek85.masa_atomowa = 210d;
 			Pierwiastek85.okres = 6;
 			Pierwiastek85.grupa = 17;
+			Pierwiastek85.blok = 'p';
+			Pierwiastek85.typ_pierwiastka = pierwiastek.typ.polmetal;
+			Pierwiastek85.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek85.elektroujemnosc = 2.2d;
+			Pierwiastek85.temp_topnienia = 302;
+			Pierwiastek85.temp_wrzenia = 337;
+			Pierwiastek85.czy_promieniotworczy = true;
+			Pierwiastek85.czy_sztucznie_otrzymany = true;
+			Pierwiastek85.kiedy_odkryty = 1940;
+			Pierwiastek85.elektrony_walencyjne = 7;
+			Pierwiastek85.elektrony_powloka1 = 2;
+			Pierwiastek85.elektrony_powloka2 = 8;
+			Pierwiastek85.elektrony_powloka3 = 18;
+			Pierwiastek85.elektrony_powloka4 = 32;
+			Pierwiastek85.elektrony_powloka5 = 18;
+			Pierwiastek85.elektrony_powloka6 = 7;
 			// 
 			// Pierwiastek86
 			// 
@@ -1209,8 +2400,24 @@ namespace mendelejew
 			Pierwiastek86.symbol = "Rn";
 			Pierwiastek86.nazwa = "Radon";
 			Pierwiastek86.liczba_atomowa = 86;
+			Pierwiastek86.masa_atomowa = 222d;
 			Pierwiastek86.okres = 6;
 			Pierwiastek86.grupa = 18;
+			Pierwiastek86.blok = 'p';
+			Pierwiastek86.typ_pierwiastka = pierwiastek.typ.niemetal;
+			Pierwiastek86.stan_skupienia = pierwiastek.stany_skupienia.gaz;
+			Pierwiastek86.elektroujemnosc = 2.2d;
+			Pierwiastek86.temp_topnienia = -71;
+			Pierwiastek86.temp_wrzenia = -62;
+			Pierwiastek86.czy_promieniotworczy = true;
+			Pierwiastek86.kiedy_odkryty = 1899;
+			Pierwiastek86.elektrony_walencyjne = 8;
+			Pierwiastek86.elektrony_powloka1 = 2;
+			Pierwiastek86.elektrony_powloka2 = 8;
+			Pierwiastek86.elektrony_powloka3 = 18;
+			Pierwiastek86.elektrony_powloka4 = 32;
+			Pierwiastek86.elektrony_powloka5 = 18;
+			Pierwiastek86.elektrony_powloka6 = 8;
 			// 
 			// Pierwiastek87
 			// 
@@ -1221,8 +2428,25 @@ namespace mendelejew
 			Pierwiastek87.symbol = "Fr";
 			Pierwiastek87.nazwa = "Frans";
 			Pierwiastek87.liczba_atomowa = 87;
+			Pierwiastek87.masa_atomowa = 223d;
 			Pierwiastek87.okres = 7;
 			Pierwiastek87.grupa = 1;
+			Pierwiastek87.blok = 's';
+			Pierwiastek87.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek87.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek87.elektroujemnosc = 0.7d;
+			Pierwiastek87.temp_topnienia = 27;
+			Pierwiastek87.temp_wrzenia = 677;
+			Pierwiastek87.czy_promieniotworczy = true;
+			Pierwiastek87.kiedy_odkryty = 1939;
+			Pierwiastek87.elektrony_walencyjne = 1;
+			Pierwiastek87.elektrony_powloka1 = 2;
+			Pierwiastek87.elektrony_powloka2 = 8;
+			Pierwiastek87.elektrony_powloka3 = 18;
+			Pierwiastek87.elektrony_powloka4 = 32;
+			Pierwiastek87.elektrony_powloka5 = 18;
+			Pierwiastek87.elektrony_powloka6 = 8;
+			Pierwiastek87.elektrony_powloka7 = 1;
 			// 
 			// Pierwiastek88
 			// 
@@ -1233,8 +2457,25 @@ namespace mendelejew
 			Pierwiastek88.symbol = "Ra";
 			Pierwiastek88.nazwa = "Rad";
 			Pierwiastek88.liczba_atomowa = 88;
+			Pierwiastek88.masa_atomowa = 226d;
 			Pierwiastek88.okres = 7;
 			Pierwiastek88.grupa = 2;
+			Pierwiastek88.blok = 's';
+			Pierwiastek88.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek88.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek88.elektroujemnosc = 0.9d;
+			Pierwiastek88.temp_topnienia = 700;
+			Pierwiastek88.temp_wrzenia = 1737;
+			Pierwiastek88.czy_promieniotworczy = true;
+			Pierwiastek88.kiedy_odkryty = 1898;
+			Pierwiastek88.elektrony_walencyjne = 2;
+			Pierwiastek88.elektrony_powloka1 = 2;
+			Pierwiastek88.elektrony_powloka2 = 8;
+			Pierwiastek88.elektrony_powloka3 = 18;
+			Pierwiastek88.elektrony_powloka4 = 32;
+			Pierwiastek88.elektrony_powloka5 = 18;
+			Pierwiastek88.elektrony_powloka6 = 8;
+			Pierwiastek88.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek89
 			// 
@@ -1245,8 +2486,25 @@ namespace mendelejew
 			Pierwiastek89.symbol = "Ac";
 			Pierwiastek89.nazwa = "Aktyn";
 			Pierwiastek89.liczba_atomowa = 89;
+			Pierwiastek89.masa_atomowa = 227d;
 			Pierwiastek89.okres = 7;
 			Pierwiastek89.grupa = 3;
+			Pierwiastek89.blok = 'f';
+			Pierwiastek89.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek89.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek89.elektroujemnosc = 1.1d;
+			Pierwiastek89.temp_topnienia = 1050;
+			Pierwiastek89.temp_wrzenia = 3198;
+			Pierwiastek89.czy_promieniotworczy = true;
+			Pierwiastek89.kiedy_odkryty = 1899;
+			Pierwiastek89.elektrony_walencyjne = 3;
+			Pierwiastek89.elektrony_powloka1 = 2;
+			Pierwiastek89.elektrony_powloka2 = 8;
+			Pierwiastek89.elektrony_powloka3 = 18;
+			Pierwiastek89.elektrony_powloka4 = 32;
+			Pierwiastek89.elektrony_powloka5 = 18;
+			Pierwiastek89.elektrony_powloka6 = 9;
+			Pierwiastek89.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek90
 			// 
@@ -1257,8 +2515,25 @@ namespace mendelejew
 			Pierwiastek90.symbol = "Th";
 			Pierwiastek90.nazwa = "Tor";
 			Pierwiastek90.liczba_atomowa = 90;
+			Pierwiastek90.masa_atomowa = 232.04d;
 			Pierwiastek90.okres = 7;
 			Pierwiastek90.grupa = 3;
+			Pierwiastek90.blok = 'f';
+			Pierwiastek90.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek90.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek90.elektroujemnosc = 1.3d;
+			Pierwiastek90.temp_topnienia = 1750;
+			Pierwiastek90.temp_wrzenia = 4788;
+			Pierwiastek90.czy_promieniotworczy = true;
+			Pierwiastek90.kiedy_odkryty = 1829;
+			Pierwiastek90.elektrony_walencyjne = 3;
+			Pierwiastek90.elektrony_powloka1 = 2;
+			Pierwiastek90.elektrony_powloka2 = 8;
+			Pierwiastek90.elektrony_powloka3 = 18;
+			Pierwiastek90.elektrony_powloka4 = 32;
+			Pierwiastek90.elektrony_powloka5 = 18;
+			Pierwiastek90.elektrony_powloka6 = 10;
+			Pierwiastek90.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek91
 			// 
@@ -1269,8 +2544,25 @@ namespace mendelejew
 			Pierwiastek91.symbol = "Pa";
 			Pierwiastek91.nazwa = "Protaktyn";
 			Pierwiastek91.liczba_atomowa = 91;
+			Pierwiastek91.masa_atomowa = 231.04d;
 			Pierwiastek91.okres = 7;
 			Pierwiastek91.grupa = 3;
+			Pierwiastek91.blok = 'f';
+			Pierwiastek91.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek91.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek91.elektroujemnosc = 1.5d;
+			Pierwiastek91.temp_topnienia = 1568;
+			Pierwiastek91.temp_wrzenia = 4027;
+			Pierwiastek91.czy_promieniotworczy = true;
+			Pierwiastek91.kiedy_odkryty = 1913;
+			Pierwiastek91.elektrony_walencyjne = 3;
+			Pierwiastek91.elektrony_powloka1 = 2;
+			Pierwiastek91.elektrony_powloka2 = 8;
+			Pierwiastek91.elektrony_powloka3 = 18;
+			Pierwiastek91.elektrony_powloka4 = 32;
+			Pierwiastek91.elektrony_powloka5 = 20;
+			Pierwiastek91.elektrony_powloka6 = 9;
+			Pierwiastek91.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek92
 			// 
@@ -1281,8 +2573,25 @@ namespace mendelejew
 			Pierwiastek92.symbol = "U";
 			Pierwiastek92.nazwa = "Uran";
 			Pierwiastek92.liczba_atomowa = 92;
+			Pierwiastek92.masa_atomowa = 238.03d;
 			Pierwiastek92.okres = 7;
 			Pierwiastek92.grupa = 3;
+			Pierwiastek92.blok = 'f';
+			Pierwiastek92.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek92.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek92.elektroujemnosc = 1.38d;
+			Pierwiastek92.temp_topnienia = 1132;
+			Pierwiastek92.temp_wrzenia = 4131;
+			Pierwiastek92.czy_promieniotworczy = true;
+			Pierwiastek92.kiedy_odkryty = 1789;
+			Pierwiastek92.elektrony_walencyjne = 3;
+			Pierwiastek92.elektrony_powloka1 = 2;
+			Pierwiastek92.elektrony_powloka2 = 8;
+			Pierwiastek92.elektrony_powloka3 = 18;
+			Pierwiastek92.elektrony_powloka4 = 32;
+			Pierwiastek92.elektrony_powloka5 = 21;
+			Pierwiastek92.elektrony_powloka6 = 9;
+			Pierwiastek92.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek93
 			// 
@@ -1293,8 +2602,26 @@ namespace mendelejew
 			Pierwiastek93.symbol = "Np";
 			Pierwiastek93.nazwa = "Neptun";
 			Pierwiastek93.liczba_atomowa = 93;
+			Pierwiastek93.masa_atomowa = 237d;
 			Pierwiastek93.okres = 7;
 			Pierwiastek93.grupa = 3;
+			Pierwiastek93.blok = 'f';
+			Pierwiastek93.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek93.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek93.elektroujemnosc = 1.36d;
+			Pierwiastek93.temp_topnienia = 644;
+			Pierwiastek93.temp_wrzenia = 3902;
+			Pierwiastek93.czy_promieniotworczy = true;
+			Pierwiastek93.czy_sztucznie_otrzymany = true;
+			Pierwiastek93.kiedy_odkryty = 1940;
+			Pierwiastek93.elektrony_walencyjne = 3;
+			Pierwiastek93.elektrony_powloka1 = 2;
+			Pierwiastek93.elektrony_powloka2 = 8;
+			Pierwiastek93.elektrony_powloka3 = 18;
+			Pierwiastek93.elektrony_powloka4 = 32;
+			Pierwiastek93.elektrony_powloka5 = 22;
+			Pierwiastek93.elektrony_powloka6 = 9;
+			Pierwiastek93.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek94
 			// 
@@ -1305,8 +2632,26 @@ namespace mendelejew
 			Pierwiastek94.symbol = "Pu";
 			Pierwiastek94.nazwa = "Pluton";
 			Pierwiastek94.liczba_atomowa = 94;
+			Pierwiastek94.masa_atomowa = 244d;
 			Pierwiastek94.okres = 7;
 			Pierwiastek94.grupa = 3;
+			Pierwiastek94.blok = 'f';
+			Pierwiastek94.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek94.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek94.elektroujemnosc = 1.28d;
+			Pierwiastek94.temp_topnienia = 640;
+			Pierwiastek94.temp_wrzenia = 3228;
+			Pierwiastek94.czy_promieniotworczy = true;
+			Pierwiastek94.czy_sztucznie_otrzymany = true;
+			Pierwiastek94.kiedy_odkryty = 1940;
+			Pierwiastek94.elektrony_walencyjne = 3;
+			Pierwiastek94.elektrony_powloka1 = 2;
+			Pierwiastek94.elektrony_powloka2 = 8;
+			Pierwiastek94.elektrony_powloka3 = 18;
+			Pierwiastek94.elektrony_powloka4 = 32;
+			Pierwiastek94.elektrony_powloka5 = 24;
+			Pierwiastek94.elektrony_powloka6 = 8;
+			Pierwiastek94.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek95
 			// 
@@ -1317,8 +2662,26 @@ namespace mendelejew
 			Pierwiastek95.symbol = "Am";
 			Pierwiastek95.nazwa = "Ameryk";
 			Pierwiastek95.liczba_atomowa = 95;
+			Pierwiastek95.masa_atomowa = 243d;
 			Pierwiastek95.okres = 7;
 			Pierwiastek95.grupa = 3;
+			Pierwiastek95.blok = 'f';
+			Pierwiastek95.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek95.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek95.elektroujemnosc = 1.13d;
+			Pierwiastek95.temp_topnienia = 1176;
+			Pierwiastek95.temp_wrzenia = 2011;
+			Pierwiastek95.czy_promieniotworczy = true;
+			Pierwiastek95.czy_sztucznie_otrzymany = true;
+			Pierwiastek95.kiedy_odkryty = 1944;
+			Pierwiastek95.elektrony_walencyjne = 3;
+			Pierwiastek95.elektrony_powloka1 = 2;
+			Pierwiastek95.elektrony_powloka2 = 8;
+			Pierwiastek95.elektrony_powloka3 = 18;
+			Pierwiastek95.elektrony_powloka4 = 32;
+			Pierwiastek95.elektrony_powloka5 = 25;
+			Pierwiastek95.elektrony_powloka6 = 8;
+			Pierwiastek95.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek96
 			// 
@@ -1329,8 +2692,26 @@ namespace mendelejew
 			Pierwiastek96.symbol = "Cm";
 			Pierwiastek96.nazwa = "Kiur";
 			Pierwiastek96.liczba_atomowa = 96;
+			Pierwiastek96.masa_atomowa = 247d;
 			Pierwiastek96.okres = 7;
 			Pierwiastek96.grupa = 3;
+			Pierwiastek96.blok = 'f';
+			Pierwiastek96.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek96.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek96.elektroujemnosc = 1.28d;
+			Pierwiastek96.temp_topnienia = 1340;
+			Pierwiastek96.temp_wrzenia = 3110;
+			Pierwiastek96.czy_promieniotworczy = true;
+			Pierwiastek96.czy_sztucznie_otrzymany = true;
+			Pierwiastek96.kiedy_odkryty = 1944;
+			Pierwiastek96.elektrony_walencyjne = 3;
+			Pierwiastek96.elektrony_powloka1 = 2;
+			Pierwiastek96.elektrony_powloka2 = 8;
+			Pierwiastek96.elektrony_powloka3 = 18;
+			Pierwiastek96.elektrony_powloka4 = 32;
+			Pierwiastek96.elektrony_powloka5 = 25;
+			Pierwiastek96.elektrony_powloka6 = 9;
+			Pierwiastek96.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek97
 			// 
@@ -1341,8 +2722,26 @@ namespace mendelejew
 			Pierwiastek97.symbol = "Bk";
 			Pierwiastek97.nazwa = "Berkel";
 			Pierwiastek97.liczba_atomowa = 97;
+			Pierwiastek97.masa_atomowa = 247d;
 			Pierwiastek97.okres = 7;
 			Pierwiastek97.grupa = 3;
+			Pierwiastek97.blok = 'f';
+			Pierwiastek97.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek97.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek97.elektroujemnosc = 1.3d;
+			Pierwiastek97.temp_topnienia = 986;
+			Pierwiastek97.temp_wrzenia = 2627;
+			Pierwiastek97.czy_promieniotworczy = true;
+			Pierwiastek97.czy_sztucznie_otrzymany = true;
+			Pierwiastek97.kiedy_odkryty = 1949;
+			Pierwiastek97.elektrony_walencyjne = 3;
+			Pierwiastek97.elektrony_powloka1 = 2;
+			Pierwiastek97.elektrony_powloka2 = 8;
+			Pierwiastek97.elektrony_powloka3 = 18;
+			Pierwiastek97.elektrony_powloka4 = 32;
+			Pierwiastek97.elektrony_powloka5 = 27;
+			Pierwiastek97.elektrony_powloka6 = 8;
+			Pierwiastek97.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek98
 			// 
@@ -1353,8 +2752,26 @@ namespace mendelejew
 			Pierwiastek98.symbol = "Cf";
 			Pierwiastek98.nazwa = "Kaliforn";
 			Pierwiastek98.liczba_atomowa = 98;
+			Pierwiastek98.masa_atomowa = 251d;
 			Pierwiastek98.okres = 7;
 			Pierwiastek98.grupa = 3;
+			Pierwiastek98.blok = 'f';
+			Pierwiastek98.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek98.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek98.elektroujemnosc = 1.3d;
+			Pierwiastek98.temp_topnienia = 900;
+			Pierwiastek98.temp_wrzenia = 1470;
+			Pierwiastek98.czy_promieniotworczy = true;
+			Pierwiastek98.czy_sztucznie_otrzymany = true;
+			Pierwiastek98.kiedy_odkryty = 1950;
+			Pierwiastek98.elektrony_walencyjne = 3;
+			Pierwiastek98.elektrony_powloka1 = 2;
+			Pierwiastek98.elektrony_powloka2 = 8;
+			Pierwiastek98.elektrony_powloka3 = 18;
+			Pierwiastek98.elektrony_powloka4 = 32;
+			Pierwiastek98.elektrony_powloka5 = 28;
+			Pierwiastek98.elektrony_powloka6 = 8;
+			Pierwiastek98.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek99
 			// 
@@ -1365,8 +2782,26 @@ namespace mendelejew
 			Pierwiastek99.symbol = "Es";
 			Pierwiastek99.nazwa = "Einstein";
 			Pierwiastek99.liczba_atomowa = 99;
+			Pierwiastek99.masa_atomowa = 252d;
 			Pierwiastek99.okres = 7;
 			Pierwiastek99.grupa = 3;
+			Pierwiastek99.blok = 'f';
+			Pierwiastek99.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek99.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			Pierwiastek99.elektroujemnosc = 1.3d;
+			Pierwiastek99.temp_topnienia = 860;
+			Pierwiastek99.temp_wrzenia = 996;
+			Pierwiastek99.czy_promieniotworczy = true;
+			Pierwiastek99.czy_sztucznie_otrzymany = true;
+			Pierwiastek99.kiedy_odkryty = 1952;
+			Pierwiastek99.elektrony_walencyjne = 3;
+			Pierwiastek99.elektrony_powloka1 = 2;
+			Pierwiastek99.elektrony_powloka2 = 8;
+			Pierwiastek99.elektrony_powloka3 = 18;
+			Pierwiastek99.elektrony_powloka4 = 32;
+			Pierwiastek99.elektrony_powloka5 = 29;
+			Pierwiastek99.elektrony_powloka6 = 8;
+			Pierwiastek99.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek100
 			// 
@@ -1377,8 +2812,23 @@ namespace mendelejew
 			Pierwiastek100.symbol = "Fm";
 			Pierwiastek100.nazwa = "Ferm";
 			Pierwiastek100.liczba_atomowa = 100;
+			Pierwiastek100.masa_atomowa = 257d;
 			Pierwiastek100.okres = 7;
 			Pierwiastek100.grupa = 3;
+			Pierwiastek100.blok = 'f';
+			Pierwiastek100.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek100.elektroujemnosc = 1.3d;
+			Pierwiastek100.czy_promieniotworczy = true;
+			Pierwiastek100.czy_sztucznie_otrzymany = true;
+			Pierwiastek100.kiedy_odkryty = 1952;
+			Pierwiastek100.elektrony_walencyjne = 3;
+			Pierwiastek100.elektrony_powloka1 = 2;
+			Pierwiastek100.elektrony_powloka2 = 8;
+			Pierwiastek100.elektrony_powloka3 = 18;
+			Pierwiastek100.elektrony_powloka4 = 32;
+			Pierwiastek100.elektrony_powloka5 = 30;
+			Pierwiastek100.elektrony_powloka6 = 8;
+			Pierwiastek100.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek101
 			// 
@@ -1389,8 +2839,23 @@ namespace mendelejew
 			Pierwiastek101.symbol = "Md";
 			Pierwiastek101.nazwa = "Mendelew";
 			Pierwiastek101.liczba_atomowa = 101;
+			Pierwiastek101.masa_atomowa = 258d;
 			Pierwiastek101.okres = 7;
 			Pierwiastek101.grupa = 3;
+			Pierwiastek101.blok = 'f';
+			Pierwiastek101.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek101.elektroujemnosc = 1.3d;
+			Pierwiastek101.czy_promieniotworczy = true;
+			Pierwiastek101.czy_sztucznie_otrzymany = true;
+			Pierwiastek101.kiedy_odkryty = 1955;
+			Pierwiastek101.elektrony_walencyjne = 3;
+			Pierwiastek101.elektrony_powloka1 = 2;
+			Pierwiastek101.elektrony_powloka2 = 8;
+			Pierwiastek101.elektrony_powloka3 = 18;
+			Pierwiastek101.elektrony_powloka4 = 32;
+			Pierwiastek101.elektrony_powloka5 = 31;
+			Pierwiastek101.elektrony_powloka6 = 8;
+			Pierwiastek101.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek102
 			// 
@@ -1401,8 +2866,23 @@ namespace mendelejew
 			Pierwiastek102.symbol = "No";
 			Pierwiastek102.nazwa = "Nobel";
 			Pierwiastek102.liczba_atomowa = 102;
+			Pierwiastek102.masa_atomowa = 259d;
 			Pierwiastek102.okres = 7;
 			Pierwiastek102.grupa = 3;
+			Pierwiastek102.blok = 'f';
+			Pierwiastek102.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek102.elektroujemnosc = 1.3d;
+			Pierwiastek102.czy_promieniotworczy = true;
+			Pierwiastek102.czy_sztucznie_otrzymany = true;
+			Pierwiastek102.kiedy_odkryty = 1958;
+			Pierwiastek102.elektrony_walencyjne = 3;
+			Pierwiastek102.elektrony_powloka1 = 2;
+			Pierwiastek102.elektrony_powloka2 = 8;
+			Pierwiastek102.elektrony_powloka3 = 18;
+			Pierwiastek102.elektrony_powloka4 = 32;
+			Pierwiastek102.elektrony_powloka5 = 32;
+			Pierwiastek102.elektrony_powloka6 = 8;
+			Pierwiastek102.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek103
 			// 
@@ -1413,8 +2893,22 @@ namespace mendelejew
 			Pierwiastek103.symbol = "Lr";
 			Pierwiastek103.nazwa = "Lorens";
 			Pierwiastek103.liczba_atomowa = 103;
+			Pierwiastek103.masa_atomowa = 266d;
 			Pierwiastek103.okres = 7;
 			Pierwiastek103.grupa = 3;
+			Pierwiastek103.blok = 'f';
+			Pierwiastek103.typ_pierwiastka = pierwiastek.typ.metal;
+			Pierwiastek103.czy_promieniotworczy = true;
+			Pierwiastek103.czy_sztucznie_otrzymany = true;
+			Pierwiastek103.kiedy_odkryty = 1961;
+			Pierwiastek103.elektrony_walencyjne = 3;
+			Pierwiastek103.elektrony_powloka1 = 2;
+			Pierwiastek103.elektrony_powloka2 = 8;
+			Pierwiastek103.elektrony_powloka3 = 18;
+			Pierwiastek103.elektrony_powloka4 = 32;
+			Pierwiastek103.elektrony_powloka5 = 32;
+			Pierwiastek103.elektrony_powloka6 = 8;
+			Pierwiastek103.elektrony_powloka7 = 3;
 			// 
 			// Pierwiastek104
 			// 
@@ -1425,8 +2919,21 @@ namespace mendelejew
 			Pierwiastek104.symbol = "Rf";
 			Pierwiastek104.nazwa = "Rutherford";
 			Pierwiastek104.liczba_atomowa = 104;
+			Pierwiastek104.masa_atomowa = 267d;
 			Pierwiastek104.okres = 7;
 			Pierwiastek104.grupa = 4;
+			Pierwiastek104.blok = 'd';
+			Pierwiastek104.czy_promieniotworczy = true;
+			Pierwiastek104.czy_sztucznie_otrzymany = true;
+			Pierwiastek104.kiedy_odkryty = 1964;
+			Pierwiastek104.elektrony_walencyjne = 4;
+			Pierwiastek104.elektrony_powloka1 = 2;
+			Pierwiastek104.elektrony_powloka2 = 8;
+			Pierwiastek104.elektrony_powloka3 = 18;
+			Pierwiastek104.elektrony_powloka4 = 32;
+			Pierwiastek104.elektrony_powloka5 = 32;
+			Pierwiastek104.elektrony_powloka6 = 10;
+			Pierwiastek104.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek105
 			// 
@@ -1437,8 +2944,21 @@ namespace mendelejew
 			Pierwiastek105.symbol = "Db";
 			Pierwiastek105.nazwa = "Dubn";
 			Pierwiastek105.liczba_atomowa = 105;
+			Pierwiastek105.masa_atomowa = 268d;
 			Pierwiastek105.okres = 7;
 			Pierwiastek105.grupa = 5;
+			Pierwiastek105.blok = 'd';
+			Pierwiastek105.czy_promieniotworczy = true;
+			Pierwiastek105.czy_sztucznie_otrzymany = true;
+			Pierwiastek105.kiedy_odkryty = 1968;
+			Pierwiastek105.elektrony_walencyjne = 5;
+			Pierwiastek105.elektrony_powloka1 = 2;
+			Pierwiastek105.elektrony_powloka2 = 8;
+			Pierwiastek105.elektrony_powloka3 = 18;
+			Pierwiastek105.elektrony_powloka4 = 32;
+			Pierwiastek105.elektrony_powloka5 = 32;
+			Pierwiastek105.elektrony_powloka6 = 11;
+			Pierwiastek105.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek106
 			// 
@@ -1449,8 +2969,21 @@ namespace mendelejew
 			Pierwiastek106.symbol = "Sg";
 			Pierwiastek106.nazwa = "Seaborg";
 			Pierwiastek106.liczba_atomowa = 106;
+			Pierwiastek106.masa_atomowa = 269d;
 			Pierwiastek106.okres = 7;
 			Pierwiastek106.grupa = 6;
+			Pierwiastek106.blok = 'd';
+			Pierwiastek106.czy_promieniotworczy = true;
+			Pierwiastek106.czy_sztucznie_otrzymany = true;
+			Pierwiastek106.kiedy_odkryty = 1974;
+			Pierwiastek106.elektrony_walencyjne = 6;
+			Pierwiastek106.elektrony_powloka1 = 2;
+			Pierwiastek106.elektrony_powloka2 = 8;
+			Pierwiastek106.elektrony_powloka3 = 18;
+			Pierwiastek106.elektrony_powloka4 = 32;
+			Pierwiastek106.elektrony_powloka5 = 32;
+			Pierwiastek106.elektrony_powloka6 = 12;
+			Pierwiastek106.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek107
 			// 
@@ -1461,8 +2994,21 @@ namespace mendelejew
 			Pierwiastek107.symbol = "Bh";
 			Pierwiastek107.nazwa = "Bohr";
 			Pierwiastek107.liczba_atomowa = 107;
+			Pierwiastek107.masa_atomowa = 270d;
 			Pierwiastek107.okres = 7;
 			Pierwiastek107.grupa = 7;
+			Pierwiastek107.blok = 'd';
+			Pierwiastek107.czy_promieniotworczy = true;
+			Pierwiastek107.czy_sztucznie_otrzymany = true;
+			Pierwiastek107.kiedy_odkryty = 1981;
+			Pierwiastek107.elektrony_walencyjne = 7;
+			Pierwiastek107.elektrony_powloka1 = 2;
+			Pierwiastek107.elektrony_powloka2 = 8;
+			Pierwiastek107.elektrony_powloka3 = 18;
+			Pierwiastek107.elektrony_powloka4 = 32;
+			Pierwiastek107.elektrony_powloka5 = 32;
+			Pierwiastek107.elektrony_powloka6 = 13;
+			Pierwiastek107.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek108
 			// 
@@ -1473,8 +3019,21 @@ namespace mendelejew
 			Pierwiastek108.symbol = "Hs";
 			Pierwiastek108.nazwa = "Has";
 			Pierwiastek108.liczba_atomowa = 108;
+			Pierwiastek108.masa_atomowa = 269d;
 			Pierwiastek108.okres = 7;
 			Pierwiastek108.grupa = 8;
+			Pierwiastek108.blok = 'd';
+			Pierwiastek108.czy_promieniotworczy = true;
+			Pierwiastek108.czy_sztucznie_otrzymany = true;
+			Pierwiastek108.kiedy_odkryty = 1984;
+			Pierwiastek108.elektrony_walencyjne = 8;
+			Pierwiastek108.elektrony_powloka1 = 2;
+			Pierwiastek108.elektrony_powloka2 = 8;
+			Pierwiastek108.elektrony_powloka3 = 18;
+			Pierwiastek108.elektrony_powloka4 = 32;
+			Pierwiastek108.elektrony_powloka5 = 32;
+			Pierwiastek108.elektrony_powloka6 = 14;
+			Pierwiastek108.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek109
 			// 
@@ -1485,8 +3044,21 @@ namespace mendelejew
 			Pierwiastek109.symbol = "Mt";
 			Pierwiastek109.nazwa = "Meitner";
 			Pierwiastek109.liczba_atomowa = 109;
+			Pierwiastek109.masa_atomowa = 278d;
 			Pierwiastek109.okres = 7;
 			Pierwiastek109.grupa = 9;
+			Pierwiastek109.blok = 'd';
+			Pierwiastek109.czy_promieniotworczy = true;
+			Pierwiastek109.czy_sztucznie_otrzymany = true;
+			Pierwiastek109.kiedy_odkryty = 1982;
+			Pierwiastek109.elektrony_walencyjne = 9;
+			Pierwiastek109.elektrony_powloka1 = 2;
+			Pierwiastek109.elektrony_powloka2 = 8;
+			Pierwiastek109.elektrony_powloka3 = 18;
+			Pierwiastek109.elektrony_powloka4 = 32;
+			Pierwiastek109.elektrony_powloka5 = 32;
+			Pierwiastek109.elektrony_powloka6 = 15;
+			Pierwiastek109.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek110
 			// 
@@ -1497,8 +3069,21 @@ namespace mendelejew
 			Pierwiastek110.symbol = "Ds";
 			Pierwiastek110.nazwa = "Darmsztadt";
 			Pierwiastek110.liczba_atomowa = 110;
+			Pierwiastek110.masa_atomowa = 281d;
 			Pierwiastek110.okres = 7;
 			Pierwiastek110.grupa = 10;
+			Pierwiastek110.blok = 'd';
+			Pierwiastek110.czy_promieniotworczy = true;
+			Pierwiastek110.czy_sztucznie_otrzymany = true;
+			Pierwiastek110.kiedy_odkryty = 1994;
+			Pierwiastek110.elektrony_walencyjne = 10;
+			Pierwiastek110.elektrony_powloka1 = 2;
+			Pierwiastek110.elektrony_powloka2 = 8;
+			Pierwiastek110.elektrony_powloka3 = 18;
+			Pierwiastek110.elektrony_powloka4 = 32;
+			Pierwiastek110.elektrony_powloka5 = 32;
+			Pierwiastek110.elektrony_powloka6 = 16;
+			Pierwiastek110.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek111
 			// 
@@ -1509,8 +3094,21 @@ namespace mendelejew
 			Pierwiastek111.symbol = "Rg";
 			Pierwiastek111.nazwa = "Roentgen";
 			Pierwiastek111.liczba_atomowa = 111;
+			Pierwiastek111.masa_atomowa = 282d;
 			Pierwiastek111.okres = 7;
 			Pierwiastek111.grupa = 11;
+			Pierwiastek111.blok = 'd';
+			Pierwiastek111.czy_promieniotworczy = true;
+			Pierwiastek111.czy_sztucznie_otrzymany = true;
+			Pierwiastek111.kiedy_odkryty = 1994;
+			Pierwiastek111.elektrony_walencyjne = 11;
+			Pierwiastek111.elektrony_powloka1 = 2;
+			Pierwiastek111.elektrony_powloka2 = 8;
+			Pierwiastek111.elektrony_powloka3 = 18;
+			Pierwiastek111.elektrony_powloka4 = 32;
+			Pierwiastek111.elektrony_powloka5 = 32;
+			Pierwiastek111.elektrony_powloka6 = 17;
+			Pierwiastek111.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek112
 			// 
@@ -1521,8 +3119,21 @@ namespace mendelejew
 			Pierwiastek112.symbol = "Cn";
 			Pierwiastek112.nazwa = "Kopernik";
 			Pierwiastek112.liczba_atomowa = 112;
+			Pierwiastek112.masa_atomowa = 285d;
 			Pierwiastek112.okres = 7;
 			Pierwiastek112.grupa = 12;
+			Pierwiastek112.blok = 'd';
+			Pierwiastek112.czy_promieniotworczy = true;
+			Pierwiastek112.czy_sztucznie_otrzymany = true;
+			Pierwiastek112.kiedy_odkryty = 1996;
+			Pierwiastek112.elektrony_walencyjne = 12;
+			Pierwiastek112.elektrony_powloka1 = 2;
+			Pierwiastek112.elektrony_powloka2 = 8;
+			Pierwiastek112.elektrony_powloka3 = 18;
+			Pierwiastek112.elektrony_powloka4 = 32;
+			Pierwiastek112.elektrony_powloka5 = 32;
+			Pierwiastek112.elektrony_powloka6 = 18;
+			Pierwiastek112.elektrony_powloka7 = 2;
 			// 
 			// Pierwiastek114
 			// 
@@ -1533,8 +3144,21 @@ namespace mendelejew
 			Pierwiastek114.symbol = "Fl";
 			Pierwiastek114.nazwa = "Flerow";
 			Pierwiastek114.liczba_atomowa = 114;
+			Pierwiastek114.masa_atomowa = 289d;
 			Pierwiastek114.okres = 7;
 			Pierwiastek114.grupa = 14;
+			Pierwiastek114.blok = 'p';
+			Pierwiastek114.czy_promieniotworczy = true;
+			Pierwiastek114.czy_sztucznie_otrzymany = true;
+			Pierwiastek114.kiedy_odkryty = 1998;
+			Pierwiastek114.elektrony_walencyjne = 4;
+			Pierwiastek114.elektrony_powloka1 = 2;
+			Pierwiastek114.elektrony_powloka2 = 8;
+			Pierwiastek114.elektrony_powloka3 = 18;
+			Pierwiastek114.elektrony_powloka4 = 32;
+			Pierwiastek114.elektrony_powloka5 = 32;
+			Pierwiastek114.elektrony_powloka6 = 18;
+			Pierwiastek114.elektrony_powloka7 = 4;
 			// 
 			// Label1
 			// 
@@ -1850,8 +3474,22 @@ namespace mendelejew
 			przyklad.symbol = "Fe";
 			przyklad.nazwa = "Żelazo";
 			przyklad.liczba_atomowa = 26;
+			przyklad.masa_atomowa = 55.845d;
 			przyklad.okres = 4;
 			przyklad.grupa = 8;
+			przyklad.blok = 'd';
+			przyklad.typ_pierwiastka = pierwiastek.typ.metal;
+			przyklad.stan_skupienia = pierwiastek.stany_skupienia.staly;
+			przyklad.elektroujemnosc = 1.83d;
+			przyklad.temp_topnienia = 1538;
+			przyklad.temp_wrzenia = 2861;
+			przyklad.kiedy_odkryty = 10000;
+			przyklad.elektrony_walencyjne = 8;
+			przyklad.elektrony_powloka1 = 2;
+			przyklad.elektrony_powloka2 = 8;
+			przyklad.elektrony_powloka3 = 14;
+			przyklad.elektrony_powloka4 = 2;
+			przyklad.znaczenie_biologiczne = true;
 			przyklad.stopnie_utleniania = new string[] { "ii", "iii" };
 			// 
 			// Label35
