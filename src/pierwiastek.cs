@@ -391,10 +391,6 @@ namespace mendelejew {
       this.znaczenie_biologiczne1 = false;
 
 
-      // Fixed room for 21 isotopes; slots left at their default have l_masowa1 0 and are not
-      // listed.
-      this.izotopy1 = new izotop[21];
-
       InitializeComponent();
 
     }

@@ -15,6 +15,8 @@ namespace mendelejew.Tests
 
         internal static Form1 Okno()
         {
+            // The pointer stands off the window, so that no real hover lightens the tiles.
+            Cursor.Position = new System.Drawing.Point(1919, 1079);
             Form1 okno = My.MyProject.Forms.Form1;
             okno.Show();
             Application.DoEvents();
