@@ -25,7 +25,7 @@ namespace mendelejew.Tests
 
         internal static pierwiastek Kafelek(int numer)
         {
-            return (pierwiastek)typeof(Form1).GetProperty("Pierwiastek" + numer, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Okno());
+            return (pierwiastek)typeof(Form1).GetProperty("Pierwiastek" + numer, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(My.MyProject.Forms.Form1);
         }
 
         [Fact]

@@ -9,6 +9,7 @@ namespace mendelejew.Tests
     {
         static wiecej Kliknij(int numer)
         {
+            Form1Tests.Okno();
             var otwarte = Application.OpenForms.OfType<wiecej>().ToList();
             TileTests.Raise(Form1Tests.Kafelek(numer), "OnClick");
             return Application.OpenForms.OfType<wiecej>().Except(otwarte).Single();
