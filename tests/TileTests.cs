@@ -32,17 +32,25 @@ namespace mendelejew.Tests
             Assert.False(Form1Tests.Kafelek(1).rozjasnione);
         }
 
-        static bool Rysuje(pierwiastek kafelek, Color kolor)
+        static Bitmap Zrzut(pierwiastek kafelek)
         {
             kafelek.Refresh();
             Application.DoEvents();
             Rectangle obszar = kafelek.RectangleToScreen(kafelek.ClientRectangle);
-            using (var obraz = new Bitmap(obszar.Width, obszar.Height))
+            var obraz = new Bitmap(obszar.Width, obszar.Height);
+            using (Graphics g = Graphics.FromImage(obraz))
+                g.CopyFromScreen(obszar.Location, Point.Empty, obszar.Size);
+            return obraz;
+        }
+
+        // Whether the tile shows the colour within the given part of it; by default the rows of the symbol.
+        static bool Rysuje(pierwiastek kafelek, Color kolor, Rectangle? gdzie = null)
+        {
+            Rectangle czesc = gdzie ?? new Rectangle(0, 15, kafelek.Width, 35);
+            using (Bitmap obraz = Zrzut(kafelek))
             {
-                using (Graphics g = Graphics.FromImage(obraz))
-                    g.CopyFromScreen(obszar.Location, Point.Empty, obszar.Size);
-                for (int x = 0; x < obraz.Width; x++)
-                    for (int y = 15; y < 50; y++)
+                for (int x = czesc.Left; x < czesc.Right; x++)
+                    for (int y = czesc.Top; y < czesc.Bottom; y++)
                         if (obraz.GetPixel(x, y).ToArgb() == kolor.ToArgb())
                             return true;
             }
@@ -73,6 +81,37 @@ namespace mendelejew.Tests
             finally
             {
                 okno.CheckBox2.Checked = false;
+                okno.CheckBox1.Checked = true;
+            }
+        }
+
+        [Fact]
+        public void Overlays_mark_radioactive_and_artificial_elements_and_write_the_shells()
+        {
+            Form1 okno = Form1Tests.Okno();
+            pierwiastek technet = Form1Tests.Kafelek(43), zelazo = Form1Tests.Kafelek(13);
+            var lewy_rog = new Rectangle(0, 0, 24, 24);
+            var prawy_rog = new Rectangle(88, 1, 10, 6);
+            var powloki = new Rectangle(88, 26, 12, 70);
+            okno.CheckBox1.Checked = false;
+            okno.CheckBox3.Checked = true;
+            okno.CheckBox5.Checked = true;
+            try
+            {
+                Assert.True(Rysuje(technet, Color.Gold, lewy_rog));
+                Assert.True(Rysuje(technet, Color.Black, prawy_rog));
+                Assert.False(Rysuje(zelazo, Color.Gold, lewy_rog));
+                Assert.False(Rysuje(zelazo, Color.Black, prawy_rog));
+
+                Assert.False(Rysuje(zelazo, Color.Black, powloki));
+                okno.CheckBox6.Checked = true;
+                Assert.True(Rysuje(zelazo, Color.Black, powloki));
+            }
+            finally
+            {
+                okno.CheckBox6.Checked = false;
+                okno.CheckBox5.Checked = false;
+                okno.CheckBox3.Checked = false;
                 okno.CheckBox1.Checked = true;
             }
         }
