@@ -816,13 +816,13 @@ namespace mendelejew {
           }
         } else if (mendelejew.My.MyProject.Forms.Form1.jakie_tlo == Form1.co_w_tle.stan_skupienia) {
           //jesli jest ciecz
-          if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value > this.temp_topnienia1) & (mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value < this.temp_wrzenia1) & this.temp_topnienia1 != -300 ) {
+          if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value > this.temp_topnienia1) & (mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value < this.temp_wrzenia1 | this.temp_wrzenia1 == -300) & this.temp_topnienia1 != -300 ) {
             LinearGradientBrush lgb = new LinearGradientBrush(new Point(0, 0), new Point(this.Width, this.Height), Color.FromArgb(50, 255, 50),
             Color.FromArgb(30, 200, 30));
             g.FillRectangle(lgb, 0, 0, this.Width, this.Height);
           }
           //jesli jest gaz
-          else if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value >= this.temp_wrzenia1) & this.temp_topnienia1 != -300) {
+          else if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value >= this.temp_wrzenia1) & this.temp_topnienia1 != -300 & this.temp_wrzenia1 != -300) {
             LinearGradientBrush lgb = new LinearGradientBrush(new Point(0, 0), new Point(this.Width, this.Height), Color.FromArgb(50, 150, 255),
               Color.FromArgb(30, 110, 205));
             g.FillRectangle(lgb, 0, 0, this.Width, this.Height);
@@ -849,11 +849,11 @@ namespace mendelejew {
       DUZY = g.MeasureString(this.symbol1, wielka);
       if (mendelejew.My.MyProject.Forms.Form1.CheckBox2.Checked) {
         //temp topnienia
-        if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value > this.temp_topnienia1) & (mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value < this.temp_wrzenia1) & this.temp_topnienia1 != -300) {
+        if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value > this.temp_topnienia1) & (mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value < this.temp_wrzenia1 | this.temp_wrzenia1 == -300) & this.temp_topnienia1 != -300) {
           g.DrawString(this.symbol1, wielka, System.Drawing.Brushes.Brown, (float)(this.Width / 2.0 - DUZY.Width / 2), 20);
         }
         //temp wrzenia 
-        else if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value >= this.temp_wrzenia1) & this.temp_topnienia1 != -300) {
+        else if ((mendelejew.My.MyProject.Forms.Form1.TrackBar1.Value >= this.temp_wrzenia1) & this.temp_topnienia1 != -300 & this.temp_wrzenia1 != -300) {
           g.DrawString(this.symbol1, wielka, System.Drawing.Brushes.Green, (float)(this.Width / 2.0 - DUZY.Width / 2), 20);
         } else if (this.temp_topnienia1 != -300) {
           g.DrawString(this.symbol1, wielka, System.Drawing.Brushes.Black, (float)(this.Width / 2.0 - DUZY.Width / 2), 20);
@@ -951,6 +951,7 @@ namespace mendelejew {
         g.FillRectangle(new SolidBrush(Color.FromArgb(220, SystemColors.Control.R, SystemColors.Control.G, SystemColors.Control.B)), 0, 0, this.Width, this.Height);
       }
       //----
+      g.Dispose();
     }
     //funkcje
     //zwracanie tekstu z tablicy
@@ -1070,6 +1071,7 @@ namespace mendelejew {
       // The neutron count is the atomic mass minus the proton count, rounded; e.g. 12.011 - 6
       // gives 6.
       g.DrawString(Convert.ToString((int)Math.Round(this.masa_atomowa1 - this.liczba_atomowa1)) + " n0", new Font("Arial", 14, FontStyle.Regular, GraphicsUnit.Pixel), Brushes.Black, 230, 250);
+      g.Dispose();
       return bmp;
     }
     //konfig elektronow_powloki
@@ -1108,6 +1110,7 @@ namespace mendelejew {
         g.DrawString("Q", new Font("Arial", 20, FontStyle.Regular, GraphicsUnit.Pixel), Brushes.Black, 150, 10);
         g.DrawString(Convert.ToString(this.elektrony_powloka71), new Font("Arial", 13, FontStyle.Regular, GraphicsUnit.Pixel), Brushes.Black, 165, 5);
       }
+      g.Dispose();
       return bmp;
     }
   }

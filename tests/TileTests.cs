@@ -61,7 +61,7 @@ namespace mendelejew.Tests
         public void Slider_sets_the_temperature_and_the_symbol_colours_follow_the_state()
         {
             Form1 okno = Form1Tests.Okno();
-            pierwiastek rtec = Form1Tests.Kafelek(80);
+            pierwiastek rtec = Form1Tests.Kafelek(80), ferm = Form1Tests.Kafelek(100);
             okno.CheckBox1.Checked = false;
             okno.CheckBox2.Checked = true;
             try
@@ -77,9 +77,18 @@ namespace mendelejew.Tests
                 Assert.Equal("Temperatura (400 *C)", okno.Label31.Text);
                 Assert.True(Rysuje(rtec, Color.Green));
                 Assert.False(Rysuje(rtec, Color.Brown));
+
+                // A known melting point and no boiling point: solid below it, liquid above, never gas.
+                ferm.temp_topnienia = 1527;
+                Assert.False(Rysuje(ferm, Color.Green));
+                okno.TrackBar1.Value = 1600;
+                Raise(okno.TrackBar1, "OnScroll");
+                Assert.True(Rysuje(ferm, Color.Brown));
+                Assert.False(Rysuje(ferm, Color.Green));
             }
             finally
             {
+                ferm.temp_topnienia = -300;
                 okno.CheckBox2.Checked = false;
                 okno.CheckBox1.Checked = true;
             }
