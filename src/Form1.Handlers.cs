@@ -53,7 +53,7 @@ namespace mendelejew
             {
                 if (kontrolka.Name.StartsWith("Pierwiastek"))
                 {
-                    ((pierwiastek)kontrolka).Refresh();
+                    kontrolka.Refresh();
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace mendelejew
             {
                 if (kontrolka.Name.StartsWith("Pierwiastek"))
                 {
-                    ((pierwiastek)kontrolka).Refresh();
+                    kontrolka.Refresh();
                 }
             }
         }
@@ -78,7 +78,7 @@ namespace mendelejew
             {
                 if (kontrolka.Name.StartsWith("Pierwiastek"))
                 {
-                    ((pierwiastek)kontrolka).Refresh();
+                    kontrolka.Refresh();
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace mendelejew
             {
                 if (kontrolka.Name.StartsWith("Pierwiastek"))
                 {
-                    ((pierwiastek)kontrolka).Refresh();
+                    kontrolka.Refresh();
                 }
             }
         }
@@ -100,7 +100,7 @@ namespace mendelejew
             {
                 if (kontrolka.Name.StartsWith("Pierwiastek"))
                 {
-                    ((pierwiastek)kontrolka).Refresh();
+                    kontrolka.Refresh();
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace mendelejew
             {
                 if (kontrolka.Name.StartsWith("Pierwiastek"))
                 {
-                    ((pierwiastek)kontrolka).Refresh();
+                    kontrolka.Refresh();
                 }
             }
         }
@@ -221,7 +221,7 @@ namespace mendelejew
             {
                 if (kontrolka.Name.StartsWith("Pierwiastek"))
                 {
-                    ((pierwiastek)kontrolka).Refresh();
+                    kontrolka.Refresh();
                 }
             }
         }
