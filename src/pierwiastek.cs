@@ -618,16 +618,16 @@ namespace mendelejew {
       //rozjasniam wszystkie nienajechane
       foreach (Control obiekt in mendelejew.My.MyProject.Forms.Form1.Controls) {
         if (obiekt.Name.StartsWith("Pierwiastek") & obiekt != this) {
-          pierwiastek zmienna = (pierwiastek)obiekt;
+          pierwiastek kafelek = (pierwiastek)obiekt;
           // The checks avoid assigning when the value is unchanged, since each assignment repaints
           // that tile.
-          if (zmienna.rozjasnione == false) {
-            zmienna.rozjasnione = true;
+          if (kafelek.rozjasnione == false) {
+            kafelek.rozjasnione = true;
           }
         } else if (obiekt.Name.StartsWith("Pierwiastek") & obiekt == this) {
-          pierwiastek zmienna = (pierwiastek)obiekt;
-          if (zmienna.rozjasnione == true) {
-            zmienna.rozjasnione = false;
+          pierwiastek kafelek = (pierwiastek)obiekt;
+          if (kafelek.rozjasnione == true) {
+            kafelek.rozjasnione = false;
           }
         }
       }
@@ -890,7 +890,7 @@ namespace mendelejew {
       try{
         MALY = g.MeasureString(this.zwroc_tekst(this.stopnie_utleniania1).ToUpper(), mala);
         g.DrawString(this.zwroc_tekst(this.stopnie_utleniania1).ToUpper(), mala, System.Drawing.Brushes.Black, (float)(this.Width / 2.0 - MALY.Width / 2), 3);
-      }   catch ( Exception ex) {
+      }   catch ( Exception) {
       }
         //----
         //temp topnienia i wrzenia
